@@ -1,0 +1,42 @@
+using UnityEngine;
+
+public class Mensuo : MonoBehaviour {
+    GameObject go;
+    void Awake()
+    {
+        go = GameObject.Find("GUIShow");
+    }	
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+	
+	void OnMouseDown()
+	{
+		if(go.GetComponent<Travel_GUI>().index_Exam==5)
+		{
+			if(GUIUtility.hotControl==0)
+			{
+				if(this.transform.name=="D7")
+				{
+					go.GetComponent<Travel_GUI>().MyIndex=11;
+					go.GetComponent<Travel_GUI>().isPicture=true;
+					go.GetComponent<Travel_GUI>().isChecked[16]=true;
+				}
+				
+				if(this.transform.name=="D8")
+				{
+					go.GetComponent<Travel_GUI>().MyIndex=11;
+					go.GetComponent<Travel_GUI>().isPicture=true;
+					go.GetComponent<Travel_GUI>().isChecked[16]=true;
+				}
+			}
+		}
+		
+	}
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+
+public class Shiwenji : MonoBehaviour {
+    GameObject go;
+    void Awake()
+    {
+        go = GameObject.Find("GUIShow");
+    }
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+	
+	void OnMouseDown()
+	{
+		
+		if(go.GetComponent<Travel_GUI>().index_Exam==5)
+		{
+			if(GUIUtility.hotControl==0)
+			{
+				if(this.transform.name=="wenshiduyi")
+				{
+					go.GetComponent<Travel_GUI>().MyIndex=13;
+					go.GetComponent<Travel_GUI>().isPicture=true;
+					go.GetComponent<Travel_GUI>().isChecked[18]=true;
+				}
+			}
+		}
+		
+	}
+}

@@ -1,0 +1,39 @@
+using UnityEngine;
+
+public class SwitchThree : MonoBehaviour {
+
+	public GameObject Go;
+	public bool isChecked;
+    GameObject go_a;
+    void Awake()
+    {
+        go_a = GameObject.Find("GUIShow");
+    }
+	// Use this for initialization
+	void Start () {
+		isChecked=false;
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		if(Go.GetComponent<LowVoltage_chuxian>().index==2)
+		{
+            if (go_a.GetComponent<Travel_GUI>().index_Exam == 3)
+            {
+                isChecked = true;
+            }
+		}
+	}
+
+    void OnMouseDown()
+    {
+        if (Go.GetComponent<LowVoltage_chuxian>().isFinish == false)
+        {
+            if (go_a.GetComponent<Travel_GUI>().index_Exam == 3)
+            {
+                Go.GetComponent<LowVoltage_chuxian>().isFinish = true;
+            }
+        }
+    }
+}

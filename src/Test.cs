@@ -1,0 +1,17 @@
+/*
+ * Holds an empty behaviour whose `Start` and `Update` do nothing.
+ */
+using UnityEngine;
+
+public class Test : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}
