@@ -9,6 +9,11 @@ public class LOAD_GUI : MonoBehaviour
 {
     public Texture2D loadingLogo;
     static public int sceneName = 2;
+    //场景编号.
+    public static class SceneName
+    {
+        public const int 编辑场景 = 2;
+    }
     bool loading = true;
     Texture2D background;
     void Start()

@@ -8,44 +8,7 @@
  */
 using UnityEngine;
 
-public class StepControl : MonoBehaviour {
-    /// <summary>
-    /// First step of the current stage as set by Select; it depends on both the stage and
-    /// ModelIndex, so stage 3 starts at 88 for model 1 but at 92 for model 4.
-    /// </summary>
-    public int Step;
-    /// <summary>
-    /// Parts of the current step. Select gives each entry Materials[0] before replacing the array,
-    /// so every entry needs a Renderer and the array must be non-null on the first Select.
-    /// </summary>
-    public Transform[] NowPos;
-    /// <summary>
-    /// Number of parts Select copies into NowPos: 7 for stage 1, 4 for stage 2, and 1 each for
-    /// stages 3 and 4.
-    /// </summary>
-    public int SameIndex;
-    int index;
-    /// <summary>
-    /// Flat list of part transforms for all stages; Select reads indices 0–6, 55, 56–59 and 153, so
-    /// it needs at least 154 entries.
-    /// </summary>
-    public Transform[] OperationOne;
-    /// <summary>
-    /// Only Materials[0] is used here, as the material that parts go back to when a stage is
-    /// selected again.
-    /// </summary>
-    public Material[] Materials;
-    /// <summary>
-    /// Static so it can be set before this component runs; values 1 to 4 pick a layout, and any
-    /// other value makes CabinetControl do nothing.
-    /// </summary>
-    public static int ModelIndex;
-    /// <summary>
-    /// Scene objects at indices 0–21. Each slot that CabinetControl uses must carry the component
-    /// type read there, or GetComponent returns null and the call throws.
-    /// </summary>
-    public GameObject[] Go;
-
+public partial class StepControl : MonoBehaviour {
     //高压柜控制.
     void CabinetControl(bool isHigh, bool isLow)
     {

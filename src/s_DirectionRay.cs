@@ -22,7 +22,7 @@ public class S_DirectionRay : MonoBehaviour {
 		{
 			for (int j=0;j<luosi.Length;j++)
 			{	
-				if(S_Steps.luo[j]==false)
+				if(Steps.luo[j]==false)
 				{				 
 					luosi[j].renderer.material=mat[1];
 				}
@@ -34,7 +34,7 @@ public class S_DirectionRay : MonoBehaviour {
 			yield return new WaitForSeconds(0.5f);
 			for (int j=0;j<luosi.Length;j++)
 			{
-				if(S_Steps.luo[j]==false)
+				if(Steps.luo[j]==false)
 				{				 
 					luosi[j].renderer.material=mat[0];
 				}
@@ -160,12 +160,12 @@ public class S_DirectionRay : MonoBehaviour {
 		}
 
 		if(TerminalNumber>=0&&TerminalNumber<=16&&
-		   (!gameObject.GetComponent<S_Steps>().Ispic)&&(!gameObject.GetComponent<S_Steps>().Ispic2)
-		   &&(!S_Presentation.Istag1))
+		   (!gameObject.GetComponent<Steps>().Ispic)&&(!gameObject.GetComponent<Steps>().Ispic2)
+		   &&(!Presentation.Istag1))
 		   Cursor.SetCursor(pic[0], Vector2.one, CursorMode.Auto); 
-		else if(gameObject.GetComponent<S_Steps>().Ispic||gameObject.GetComponent<S_Steps>().Ispic2)
+		else if(gameObject.GetComponent<Steps>().Ispic||gameObject.GetComponent<Steps>().Ispic2)
 		Cursor.SetCursor(pic[1], Vector2.one, CursorMode.Auto); 
-		else if(S_Presentation.Istag1)Cursor.SetCursor(pic[1], Vector2.one, CursorMode.Auto); 
+		else if(Presentation.Istag1)Cursor.SetCursor(pic[1], Vector2.one, CursorMode.Auto); 
 		else Cursor.SetCursor(null, Vector2.one, CursorMode.Auto); 
 
 	}
