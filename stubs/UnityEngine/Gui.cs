@@ -10,11 +10,12 @@ using System.Text;
 
 namespace UnityEngine
 {
-	public enum TextAnchor { UpperLeft = 0, UpperCenter = 1, UpperRight = 2, MiddleLeft = 3, MiddleCenter = 4, MiddleRight = 5, LowerLeft = 6, LowerCenter = 7, LowerRight = 8 }
+	public enum TextAnchor { UpperLeft = 0, UpperCenter = 1, MiddleLeft = 3, MiddleCenter = 4, LowerRight = 8 }
 
 	public class GUIStyleState
 	{
 		internal Color color = Color.black;
+		internal GUIStyleState() { }
 		Texture2D _background;
 		public Color textColor { internal get { return color; } set { color = value; } }
 		public Texture2D background { internal get { return _background; } set { _background = value; } }
@@ -78,7 +79,10 @@ namespace UnityEngine
 		public GUIContent(Texture image, string tooltip) { this.image = image; this.tooltip = tooltip; }
 	}
 
-	public sealed class GUILayoutOption { }
+	public sealed class GUILayoutOption
+	{
+		internal GUILayoutOption() { }
+	}
 
 	public static class GUIUtility
 	{
@@ -88,6 +92,7 @@ namespace UnityEngine
 	public class Event
 	{
 		static readonly Event ev = new Event();
+		internal Event() { }
 		public static Event current { get { return ev; } }
 
 		public Vector2 mousePosition

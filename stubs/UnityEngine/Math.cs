@@ -183,5 +183,5 @@ namespace UnityEngine
 		public Transform transform { get { return hit; } }
 	}
 
-	public enum Space { World = 0, Self = 1 }
+	public enum Space { World = 0 }
 }

@@ -188,6 +188,7 @@ namespace UnityEngine
 	public class Texture : Object
 	{
 		internal int w = 64, h = 64;
+		internal Texture() { }
 		public virtual int width { get { return w; } }
 		public virtual int height { get { return h; } }
 	}
@@ -225,9 +226,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class YieldInstruction { }
-
-	public sealed class Coroutine : YieldInstruction
+	public sealed class Coroutine
 	{
 		internal MonoBehaviour owner;
 		internal IEnumerator routine;
@@ -235,7 +234,7 @@ namespace UnityEngine
 		internal bool done;
 	}
 
-	public sealed class WaitForSeconds : YieldInstruction
+	public sealed class WaitForSeconds
 	{
 		internal float seconds;
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }

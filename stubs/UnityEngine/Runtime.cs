@@ -64,7 +64,7 @@ namespace UnityEngine
 		}
 	}
 
-	public enum KeyCode { None = 0, LeftShift = 304 }
+	public enum KeyCode { LeftShift = 304 }
 
 	public static class Input
 	{
@@ -89,7 +89,7 @@ namespace UnityEngine
 		}
 	}
 
-	public enum CursorMode { Auto = 0, ForceSoftware = 1 }
+	public enum CursorMode { Auto = 0 }
 
 	public static class Cursor
 	{
@@ -115,7 +115,7 @@ namespace UnityEngine
 		}
 	}
 
-	public enum NetworkPeerType { Disconnected = 0, Server = 1, Client = 2, Connecting = 3 }
+	public enum NetworkPeerType { Disconnected = 0, Client = 2, Connecting = 3 }
 
 	public enum NetworkConnectionError { NoError = 0, ConnectionFailed = 15 }
 
