@@ -267,17 +267,16 @@ namespace UnityEngine
 
 		public static int SelectionGrid(int selected, string[] texts, int xCount, GUIStyle style, params GUILayoutOption[] options)
 		{
-			var shown = new StringBuilder("grid");
 			int result = selected;
 			for (int i = 0; i < texts.Length; i++)
-			{
-				shown.Append(i == 0 ? " " : " | ").Append(i == selected ? "*" : "").Append(texts[i]);
 				if (Gui.ClickText != null && texts[i] == Gui.ClickText && ++Gui.ClickSeen == Gui.ClickIndex)
 				{
 					Gui.ClickDone = true;
 					if (Gui.Enabled) result = i;
 				}
-			}
+			var shown = new StringBuilder("grid");
+			for (int i = 0; i < texts.Length; i++)
+				shown.Append(i == 0 ? " " : " | ").Append(i == result ? "*" : "").Append(texts[i]);
 			Gui.Line(shown.ToString());
 			return result;
 		}
