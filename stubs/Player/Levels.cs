@@ -15,7 +15,7 @@ static partial class Levels
 		Add("Loading", Loading);
 		Add("Main menu", MainMenu);
 		Add("Operation", null);
-		Add("Parts", null);
+		Add("Parts", Parts);
 		Add("Inspection", null);
 		Add("Room", null);
 		Add("Model", null);
