@@ -17,12 +17,12 @@ static partial class Levels
 		Add("Operation", null);
 		Add("Parts", null);
 		Add("Inspection", null);
-		Add("Room", null);
-		Add("Model", null);
-		Add("Model_x", null);
-		Add("PartDisplay", null);
-		Add("Room2", null);
-		Add("Room3", null);
+		Add("Room", Room);
+		Add("Model", Model);
+		Add("Model_x", ModelX);
+		Add("PartDisplay", PartDisplay);
+		Add("Room2", Room2);
+		Add("Room3", Room3);
 	}
 
 	static void Add(string name, Action build)
