@@ -24,4 +24,7 @@ public sealed class Session
 	}
 
 	public string Show() { return Do("show"); }
+
+	/// <summary>Everything printed so far, also by game code called directly.</summary>
+	public string Output { get { return output.ToString(); } }
 }

@@ -50,8 +50,9 @@ public class GameServer
 			while (true)
 			{
 				var client = listener.AcceptTcpClient();
+				string who = client.Client.RemoteEndPoint.ToString();
 				lock (clients) clients.Add(client);
-				new Thread(() => Serve(client)) { IsBackground = true }.Start();
+				new Thread(() => Serve(client, who)) { IsBackground = true }.Start();
 			}
 		}
 		catch (Exception)
@@ -60,9 +61,8 @@ public class GameServer
 		}
 	}
 
-	void Serve(TcpClient client)
+	void Serve(TcpClient client, string who)
 	{
-		string who = client.Client.RemoteEndPoint.ToString();
 		Say("client " + who + " connected");
 		var buffer = new byte[256];
 		try
