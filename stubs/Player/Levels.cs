@@ -16,7 +16,7 @@ static partial class Levels
 		Add("Main menu", MainMenu);
 		Add("Operation", null);
 		Add("Parts", null);
-		Add("Inspection", null);
+		Add("Inspection", Inspection);
 		Add("Room", null);
 		Add("Model", null);
 		Add("Model_x", null);
