@@ -16,7 +16,7 @@ static partial class Levels
 		Add("Main menu", MainMenu);
 		Add("Operation", null);
 		Add("Parts", Parts);
-		Add("Inspection", null);
+		Add("Inspection", Inspection);
 		Add("Room", Room);
 		Add("Model", Model);
 		Add("Model_x", ModelX);
