@@ -293,11 +293,11 @@ public class Hight_Jinxiangui : MonoBehaviour {
 			{
 				isWork = true;
 			}	
-			if(!isInput)
+			if(!ispower)
 			{
 				isFinished = true;
 			}
-			if(!ispower)
+			if(!isInput)
 			{
 				isFinishes = true;
 			}
@@ -308,11 +308,11 @@ public class Hight_Jinxiangui : MonoBehaviour {
 			{
 				isWork = false;	
 			}
-			if(isInput)
+			if(ispower)
 			{
 				isFinished = true;
 			}
-			if(ispower)
+			if(isInput)
 			{
 				isFinishes = true;
 			}

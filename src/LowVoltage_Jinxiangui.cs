@@ -275,6 +275,7 @@ public class LowVoltage_Jinxiangui : MonoBehaviour {
 		else{
 			isSeperate = false;
 			isFinishes = false;
+			isInput = false;
 			indexes = 0;
 			isFinished = true;
 		}
