@@ -14,7 +14,7 @@ static partial class Levels
 		Add("Start", Start);
 		Add("Loading", Loading);
 		Add("Main menu", MainMenu);
-		Add("Operation", null);
+		Add("Operation", Operation);
 		Add("Parts", null);
 		Add("Inspection", null);
 		Add("Room", null);
