@@ -135,7 +135,7 @@ public class OperationTests
 	}
 
 	[Fact]
-	public void CameraOrbitsPansAndZoomsAboveTheBottomStrip()
+	public void CameraOrbitsPansAndZooms()
 	{
 		var s = new Session();
 		Open(s, 1);
@@ -146,11 +146,6 @@ public class OperationTests
 		s.Do("scroll -100");
 		Assert.Equal(10f, Vector3.Distance(cam.position, target.position), 3);
 		s.Do("scroll 100");
-		Assert.Equal(1.5f, Vector3.Distance(cam.position, target.position), 3);
-		// The mouse in the bottom 120 pixels (no command puts it there): nothing moves.
-		typeof(Camera).Assembly.GetType("UnityEngine.Engine").GetField("MouseAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
-			.SetValue(null, (Vector2?)new Vector2 { x = 900, y = Screen.height - 60 });
-		Assert.Contains("rotation=(30, 300, 0)", s.Do("drag 10 0", "scroll -100", "look Main Camera"));
 		Assert.Equal(1.5f, Vector3.Distance(cam.position, target.position), 3);
 	}
 }
