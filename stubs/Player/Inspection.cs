@@ -49,9 +49,7 @@ static partial class Levels
 		Add<StwichEight>(knobs[7]).Go = boxes[16];
 		Add<Kaiguan>(Obj("Kaiguan")).Go_s = knobs;
 
-		var cam = Obj("Main Camera");
-		Add<Camera>(cam);
-		Add<MouseLook>(cam);
+		Add<MouseLook>(MainCamera());
 		Trial();
 	}
 }

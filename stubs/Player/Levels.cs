@@ -58,6 +58,14 @@ static partial class Levels
 		Add<TRIALVERSION>(Obj("TRIALVERSION"));
 	}
 
+	// The camera that Camera.main finds and the scripts raycast through.
+	static GameObject MainCamera()
+	{
+		var cam = Obj("Main Camera");
+		cam.AddComponent(typeof(Camera));
+		return cam;
+	}
+
 	internal static GameObject Obj(string name, string tag = null)
 	{
 		var go = new GameObject(name);

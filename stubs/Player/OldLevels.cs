@@ -87,11 +87,4 @@ static partial class Levels
 	{
 		return System.Array.ConvertAll(names.Split(','), n => Obj(n));
 	}
-
-	static GameObject MainCamera()
-	{
-		var cam = Obj("Main Camera");
-		cam.AddComponent(typeof(Camera));
-		return cam;
-	}
 }

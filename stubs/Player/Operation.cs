@@ -29,8 +29,6 @@ static partial class Levels
 		gui.ToolImage = Texs("ToolImage", 5);
 		gui.MouseImage = Texs("MouseImage", 5);
 		Trial();
-		var camera = Obj("Main Camera");
-		camera.AddComponent(typeof(Camera));
-		Add<MouseZoom>(camera).target = Obj("target").transform;
+		Add<MouseZoom>(MainCamera()).target = Obj("target").transform;
 	}
 }

@@ -12,9 +12,7 @@ static partial class Levels
 		var show = Add<PartsShow>(Obj("PartsShow"));
 		show.Entities = Objs("Entities", 19);
 		show.PartsImg = Texs("PartsImg", 19);
-		var cam = Obj("Main Camera");
-		Add<Camera>(cam);
-		Add<MouseZoom>(cam).target = Obj("Target").transform;
+		Add<MouseZoom>(MainCamera()).target = Obj("Target").transform;
 		Trial();
 	}
 }
