@@ -6,13 +6,11 @@ using Xunit;
 
 public class OldLevelsTests
 {
-	// Trial mode, then the level loaded by name as the engine would.
+	// Trial mode, then the level opened with the player's load command.
 	static Session At(string level)
 	{
 		var s = new Session();
-		s.Do("click 试用版", "frames 3");
-		Application.LoadLevel(level);
-		s.Do("frames 1");
+		s.Do("click 试用版", "frames 3", "load " + level);
 		return s;
 	}
 
@@ -55,8 +53,7 @@ public class OldLevelsTests
 		}
 		foreach (var (button, level) in new[] { ("btnString2", "level 9 (PartDisplay)"), ("btnString3", "level 10 (Room2)"), ("btnString4", "level 11 (Room3)"), ("ReturnBtn", "level 0 (Start)") })
 		{
-			Application.LoadLevel("Room");
-			Assert.Contains(level, s.Do("frames 1", "click " + button));
+			Assert.Contains(level, s.Do("load Room", "click " + button));
 		}
 	}
 

@@ -2,7 +2,7 @@
  * The player: does the host engine's part for the game's scripts. It builds each level's objects
  * (the scene's part, Levels.cs), runs frames, and takes typed commands, one a line:
  * click TEXT [N], type TEXT, point [NAME], press NAME, rclick, drag DX DY [shift], scroll D,
- * frames N, wait S, show, look NAME, quit.
+ * frames N, wait S, show, look NAME, load NAME|N, quit.
  */
 using System;
 using System.IO;
@@ -88,6 +88,15 @@ public class Player
 					output.WriteLine(go.name + " active=" + go.activeSelf + " material=" + (go.renderer.material?.name ?? "none")
 						+ " position=" + go.transform.position + " rotation=" + go.transform.rotation.eulerAngles);
 				return true;
+			case "load":
+				int level = int.TryParse(arg, out int index) ? index : Engine.Levels.FindIndex(l => l.Name == arg);
+				if (level < 0 || level >= Engine.Levels.Count)
+				{
+					output.WriteLine("no level: " + arg);
+					return true;
+				}
+				Application.LoadLevel(level);
+				return Frames(1);
 			default:
 				output.WriteLine("unknown command: " + cmd);
 				return true;
