@@ -4,9 +4,10 @@ using System.Collections.Generic;
 
 public class S_DirectionRay : MonoBehaviour {
 
-	public static string TerminalName;
-	public static string jointName;
-	public static int TerminalNumber;
+	//与DirectionRay共用：Steps和Presentation读取的是DirectionRay的这三个值
+	public static string TerminalName{get{return DirectionRay.TerminalName;}set{DirectionRay.TerminalName=value;}}
+	public static string jointName{get{return DirectionRay.jointName;}set{DirectionRay.jointName=value;}}
+	public static int TerminalNumber{get{return DirectionRay.TerminalNumber;}set{DirectionRay.TerminalNumber=value;}}
 	//蓝色边框
 	public Transform[] luosi;
 	public Material[] mat=new Material[6];

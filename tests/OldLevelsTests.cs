@@ -154,5 +154,9 @@ public class OldLevelsTests
 		Assert.Equal(-100, S_DirectionRay.TerminalNumber);
 		Assert.Equal("default", Cursor(s));
 		Assert.Contains("Luosi2 active=True material=mat1\nLuosi2 active=True material=mat0", looks.Replace(" position=(0, 0, 0) rotation=(0, 0, 0)", ""));
+		// What S_DirectionRay finds is what Steps and Presentation read.
+		Assert.Contains("label 放置摇柄 [MyLabel]", s.Do("point hand_hole", "show"));
+		for (int i = 1; i <= 8; i++) s.Do("press Luosi" + i);
+		Assert.Equal(1, Steps.step);
 	}
 }
