@@ -89,6 +89,10 @@ public class InspectionTests
 			s.Do("wait 1");
 		}
 		Assert.Equal(2, first.index);
+		// The pressed knob is the switch its cabinet turns: 0, 90 and then past 180 degrees about z.
+		var looks = s.Do("look SwitchOne", "look StwichEight");
+		Assert.Contains("SwitchOne active=True material=none position=(0, 0, 0) rotation=(0, 0, 182.2)", looks);
+		Assert.Contains("StwichEight active=True material=none position=(0, 0, 0) rotation=(0, 0, 90)", looks);
 		Assert.False(Gui().isChecked[5]);
 		s.Do("press StwichEight", "wait 1");
 		Assert.True(Gui().isChecked[5]);

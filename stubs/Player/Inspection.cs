@@ -48,6 +48,11 @@ static partial class Levels
 		Add<SwitchnSeven>(knobs[6]).Go = boxes[14];
 		Add<StwichEight>(knobs[7]).Go = boxes[16];
 		Add<Kaiguan>(Obj("Kaiguan")).Go_s = knobs;
+		// Each knob is also the object in its cabinet's SwitchOne field, the switch that the cabinet turns.
+		foreach (var knob in knobs)
+			foreach (var s in knob.components)
+				if (s.GetType().GetField("Go")?.GetValue(s) is GameObject box)
+					foreach (var c in box.components) c.GetType().GetField("SwitchOne")?.SetValue(c, knob);
 
 		Add<MouseLook>(MainCamera());
 		Trial();
