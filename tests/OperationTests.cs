@@ -80,6 +80,11 @@ public class OperationTests
 	{
 		var s = new Session();
 		var sc = Open(s, 1);
+		// During the key's animation its modal window takes all GUI input: the stage button does nothing.
+		s.Do("click 高压钥匙", "press 1", "frames 10", "click 第二步：低压送电");
+		Assert.Equal(0, sc.SameIndex);
+		s.Do("wait 6");
+		Assert.Equal(1, sc.Step);
 		var stages = new[] { ("第二步：低压送电", 26, "D1"), ("第三步：低压断电", 88, "D108"), ("第四步：高压断电", 120, "56"), ("第一步：高压送电", 0, "1") };
 		foreach (var (button, step, target) in stages)
 		{

@@ -59,7 +59,7 @@ namespace UnityEngine
 			LoadedLevel = -1; PendingLevel = null; QuitRequested = false; Time = 0;
 			ScreenW = 1024; ScreenH = 768; CursorName = "default";
 			MouseAt = null; Pointed = Pressed = null; ClearInput();
-			Gui.Tooltip = ""; Gui.Record.Clear();
+			Gui.Tooltip = ""; Gui.Record.Clear(); Gui.ModalDrawn = false;
 			Network.Disconnect();
 		}
 
@@ -183,6 +183,7 @@ namespace UnityEngine
 			Coroutines.RemoveAll(c => c.done);
 			Gui.Record.Clear();
 			Gui.ClickSeen = 0; Gui.ClickDone = false;
+			Gui.ModalShown = Gui.ModalDrawn; Gui.ModalDrawn = false;
 			foreach (var b in Behaviours())
 			{
 				if (!b.started) continue;

@@ -115,6 +115,13 @@ namespace UnityEngine
 		internal static GUISkin DefaultSkin = new GUISkin("default");
 		internal static GUISkin Skin;
 		internal static bool Enabled = true;
+		// A ModalWindow drawn in the last pass takes all GUI input in this one; Modal counts the
+		// modal windows whose function is running now.
+		internal static bool ModalDrawn, ModalShown;
+		internal static int Modal;
+
+		// Whether a control drawn now takes input.
+		internal static bool Live { get { return Enabled && (!ModalShown || Modal > 0); } }
 
 		internal static Rect Origin
 		{
@@ -162,7 +169,7 @@ namespace UnityEngine
 				|| (string.IsNullOrEmpty(text) && style != null && style.styleName == ClickText));
 			if (!named || ++ClickSeen != ClickIndex) return false;
 			ClickDone = true;
-			if (!Enabled) return false;
+			if (!Live) return false;
 			Tooltip = tooltip ?? "";
 			var r = rect.HasValue ? Abs(rect.Value) : Origin;
 			Engine.MouseAt = new Vector2(r.x + r.width / 2, r.y + r.height / 2);
@@ -206,7 +213,10 @@ namespace UnityEngine
 
 		public static Rect ModalWindow(int id, Rect clientRect, WindowFunction func, string text, GUIStyle style)
 		{
-			return Window(id, clientRect, func, text, style);
+			Gui.ModalDrawn = true;
+			Gui.Modal++;
+			try { return Window(id, clientRect, func, text, style); }
+			finally { Gui.Modal--; }
 		}
 
 		public static void DragWindow(Rect position) { }
@@ -272,7 +282,7 @@ namespace UnityEngine
 				if (Gui.ClickText != null && texts[i] == Gui.ClickText && ++Gui.ClickSeen == Gui.ClickIndex)
 				{
 					Gui.ClickDone = true;
-					if (Gui.Enabled) result = i;
+					if (Gui.Live) result = i;
 				}
 			var shown = new StringBuilder("grid");
 			for (int i = 0; i < texts.Length; i++)
@@ -283,7 +293,7 @@ namespace UnityEngine
 
 		public static string TextField(string text, params GUILayoutOption[] options)
 		{
-			if (Gui.TypeText != null && Gui.Enabled)
+			if (Gui.TypeText != null && Gui.Live)
 			{
 				text = Gui.TypeText;
 				Gui.TypeText = null;
