@@ -100,6 +100,23 @@ public class LicenceTests
 		var screen = s.Show();
 		Assert.StartsWith("level 0 (Start)", screen);
 		Assert.Contains("button 连接服务器 [OrangeBtn]", screen);
+		// An emptied IP field fails the same way; so does a listener that is not the game server.
+		log = s.Do("type ", "click 连接服务器", "frames 2");
+		Assert.Contains("log: Failed to connect to :10104", log);
+		Assert.DoesNotContain("error:", log);
+		var other = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 10104);
+		other.Start();
+		try
+		{
+			log = s.Do("type 127.0.0.1", "click 连接服务器", "frames 2");
+			Assert.Contains("log: Failed to connect to 127.0.0.1:10104", log);
+			Assert.DoesNotContain("level 1", log);
+			Assert.Equal(NetworkPeerType.Disconnected, Network.peerType);
+		}
+		finally
+		{
+			other.Stop();
+		}
 	}
 
 	[Fact]

@@ -1,6 +1,7 @@
 /*
- * Stand-in for the game's server: listens on 127.0.0.1 and keeps every client that connects until
- * it leaves, printing each client that comes and goes. Started by `serve [port]` (default 10104).
+ * Stand-in for the game's server: listens on 127.0.0.1, answers each client's password (a line) and
+ * keeps every client it accepts until it leaves, printing each client that comes and goes. Started by
+ * `serve [port]` (default 10104).
  */
 using System;
 using System.Collections.Generic;
@@ -11,6 +12,8 @@ using System.Threading;
 
 public class GameServer
 {
+	// The password the game connects with.
+	const string Password = "UnityNetwork";
 	readonly TextWriter output;
 	readonly List<TcpClient> clients = new List<TcpClient>();
 	TcpListener listener;
@@ -63,12 +66,16 @@ public class GameServer
 
 	void Serve(TcpClient client, string who)
 	{
-		Say("client " + who + " connected");
 		var buffer = new byte[256];
 		try
 		{
 			var stream = client.GetStream();
-			while (stream.Read(buffer, 0, buffer.Length) > 0) { }
+			var password = new StreamReader(stream).ReadLine();
+			bool accepted = password == Password;
+			var answer = System.Text.Encoding.UTF8.GetBytes((accepted ? UnityEngine.Network.Accepted : "refused") + "\n");
+			stream.Write(answer, 0, answer.Length);
+			Say("client " + who + (accepted ? " connected" : " refused"));
+			while (accepted && stream.Read(buffer, 0, buffer.Length) > 0) { }
 		}
 		catch (Exception)
 		{

@@ -1,7 +1,7 @@
 /*
  * Stand-in for Unity's runtime services: levels, game time, the screen, input as the player types
  * it, the cursor, the log, raycasts onto the pointed object, and Unity's legacy networking as a real
- * TCP connection to the stand-in game server.
+ * TCP connection to the stand-in game server, made once that server accepts the password.
  */
 using System;
 using System.Net.Sockets;
@@ -121,9 +121,11 @@ namespace UnityEngine
 
 	public static class Network
 	{
+		// The game server's answer to a password it accepts.
+		internal const string Accepted = "accepted";
 		static TcpClient client;
 		static System.Threading.Tasks.Task connecting;
-		static string target;
+		static string target, key;
 		static NetworkPeerType state;
 
 		public static NetworkPeerType peerType { get { return state; } }
@@ -132,8 +134,10 @@ namespace UnityEngine
 		{
 			Disconnect();
 			target = IP + ":" + remotePort;
+			key = password;
 			client = new TcpClient();
-			connecting = client.ConnectAsync(IP, remotePort);
+			try { connecting = client.ConnectAsync(IP, remotePort); }
+			catch (Exception e) { connecting = System.Threading.Tasks.Task.FromException(e); }
 			state = NetworkPeerType.Connecting;
 			return NetworkConnectionError.NoError;
 		}
@@ -146,6 +150,18 @@ namespace UnityEngine
 			state = NetworkPeerType.Disconnected;
 		}
 
+		// Sends the password and reads the server's one-line answer, waiting two seconds at most.
+		static bool Accept()
+		{
+			var stream = client.GetStream();
+			stream.ReadTimeout = 2000;
+			var bytes = System.Text.Encoding.UTF8.GetBytes(key + "\n");
+			stream.Write(bytes, 0, bytes.Length);
+			var answer = new System.Text.StringBuilder();
+			for (int b; answer.Length < 64 && (b = stream.ReadByte()) >= 0 && b != '\n';) answer.Append((char)b);
+			return answer.ToString() == Accepted;
+		}
+
 		// Called by the engine at the start of every frame: finishes a pending connection and notices
 		// a connection that the server has closed.
 		internal static void Poll()
@@ -153,7 +169,7 @@ namespace UnityEngine
 			if (state == NetworkPeerType.Connecting)
 			{
 				bool ok;
-				try { ok = connecting.Wait(5000) && client.Connected; }
+				try { ok = connecting.Wait(5000) && client.Connected && Accept(); }
 				catch (Exception) { ok = false; }
 				if (ok)
 				{
