@@ -315,11 +315,11 @@ public class MainWindow : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Only slots 0 and 1 are handled, and only running ones are closed, released and cleared;
-	/// exited processes keep their handle.
+	/// Every slot is handled, and only running ones are closed, released and cleared; exited
+	/// processes keep their handle.
 	/// </summary>
 	public static void ProcessClose(){
-		for(int i = 0; i < 2; i++){
+		for(int i = 0; i < myProcess.Length; i++){
 			if(myProcess[i] != null){
 				if(!myProcess[i].HasExited){
 					myProcess[i].CloseMainWindow();

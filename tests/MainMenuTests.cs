@@ -56,6 +56,9 @@ public class MainMenuTests
 			pids.Add(MainWindow.myProcess[0].Id);
 			Assert.NotEqual(first, MainWindow.myProcess[0].Id);
 			Assert.False(MainWindow.myProcess[0].HasExited);
+			// The trial's end releases every slot.
+			Assert.Contains("level 0 (Start)", s.Do("wait 601"));
+			Assert.All(MainWindow.myProcess, Assert.Null);
 		}
 		finally { EndDocuments(pids); }
 	}
