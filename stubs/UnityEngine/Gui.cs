@@ -2,8 +2,8 @@
  * Stand-in for Unity's immediate-mode GUI. Nothing is drawn: each control is recorded for the
  * player's `show`, and a button, grid cell or text field answers the click or text that the player
  * typed for this frame, unless a ModalWindow drawn in the last pass takes all input. Windows call
- * their function at once. Layout is not computed: a layout
- * control stands at the rectangle of the area or window that holds it.
+ * their function at once. Layout is not computed: a layout control stands at the rectangle of the
+ * area or window that holds it.
  */
 using System;
 using System.Collections.Generic;
