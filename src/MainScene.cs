@@ -57,9 +57,13 @@ public class MainScene : MonoBehaviour {
 
 
 						
+		}else{
+			num=-1;
+			Connectname=null;
 		}
 		if(num==0){
 			GM[0].renderer.material=Mat[1];
+			GM[1].renderer.material=Mat[0];
 			Cursor.SetCursor(pic, Vector2.one, CursorMode.Auto); 
 			if(Input.GetMouseButtonDown(0))
 			{
@@ -67,6 +71,7 @@ public class MainScene : MonoBehaviour {
 				
 			}			
 		}else if(num==1){
+			GM[0].renderer.material=Mat[0];
 			GM[1].renderer.material=Mat[1];
 			Cursor.SetCursor(pic, Vector2.one, CursorMode.Auto); 
 			if(Input.GetMouseButtonDown(0))

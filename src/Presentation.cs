@@ -83,6 +83,7 @@ public class Presentation : MonoBehaviour
                 {
 
                     Cursor.SetCursor(null, Vector2.zero, CursorMode.Auto);
+                    GUILayout.EndArea();
                     return;
                 }
             }
@@ -91,6 +92,7 @@ public class Presentation : MonoBehaviour
         {
             if (GUILayout.Button("通电·模拟", "Btn_Gray", GUILayout.Height(50)))
             {
+                GUILayout.EndArea();
                 return;
             }
         }
@@ -105,6 +107,7 @@ public class Presentation : MonoBehaviour
                 }
                 else
                 {
+                    GUILayout.EndArea();
                     return;
                 }
             }
@@ -113,6 +116,7 @@ public class Presentation : MonoBehaviour
         {
             if (GUILayout.Button("断电·模拟", "Btn_Gray", GUILayout.Height(50)))
             {
+                GUILayout.EndArea();
                 return;
             }
         }
@@ -134,6 +138,7 @@ public class Presentation : MonoBehaviour
             else
             {
                 Cursor.SetCursor(null, Vector2.zero, CursorMode.Auto);
+                GUILayout.EndArea();
                 return;
 
             }
@@ -165,6 +170,7 @@ public class Presentation : MonoBehaviour
                 }
                 else
                 {
+                    GUILayout.EndArea();
                     return;
                 }
             }

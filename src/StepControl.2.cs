@@ -1086,7 +1086,7 @@ public partial class StepControl : MonoBehaviour
                     	//将绿框的数值恢复回0
                     	SameIndex = 0;
                     	posName = null;
-                    	OperationOne[62].gameObject.SetActive(false);
+                    	OperationOne[61].gameObject.SetActive(false);
                     }
                     if (Go[7].gameObject.GetComponent<LowVoltage_jinxian>().index == 0 && !Go[7].gameObject.GetComponent<LowVoltage_jinxian>().isFinish)
                     {
@@ -1097,7 +1097,7 @@ public partial class StepControl : MonoBehaviour
                 {
 					index = 1;
 					SameIndex = 1;
-					OperationOne[62].gameObject.SetActive(true);
+					OperationOne[61].gameObject.SetActive(true);
 				}
                 else if (posName == "D6" && index == 1 && Go[7].gameObject.GetComponent<LowVoltage_jinxian>().index == 1)
                 {
@@ -1106,7 +1106,7 @@ public partial class StepControl : MonoBehaviour
                     	//将绿框的数值恢复回0
                     	SameIndex = 0;
                     	posName = null;
-                    	OperationOne[62].gameObject.SetActive(false);
+                    	OperationOne[61].gameObject.SetActive(false);
                     }
                     if (Go[7].gameObject.GetComponent<LowVoltage_jinxian>().index == 1 && !Go[7].gameObject.GetComponent<LowVoltage_jinxian>().isFinish)
                     {
@@ -1117,7 +1117,7 @@ public partial class StepControl : MonoBehaviour
                 {
 					index = 2;
 					SameIndex = 1;
-					OperationOne[62].gameObject.SetActive(true);
+					OperationOne[61].gameObject.SetActive(true);
 				}
                 else if (posName == "D6" && index == 2 && Go[7].gameObject.GetComponent<LowVoltage_jinxian>().index == 2)
 				{
@@ -1126,7 +1126,7 @@ public partial class StepControl : MonoBehaviour
                     	//将绿框的数值恢复回0
                     	SameIndex = 0;
                     	posName = null;
-                    	OperationOne[62].gameObject.SetActive(false);
+                    	OperationOne[61].gameObject.SetActive(false);
                     }
 					if (Go[7].gameObject.GetComponent<LowVoltage_jinxian>().index == 2 && !Go[7].gameObject.GetComponent<LowVoltage_jinxian>().isFinish)
                     {
@@ -1137,7 +1137,7 @@ public partial class StepControl : MonoBehaviour
                 {
 					index = 3;
 					SameIndex = 1;
-					OperationOne[62].gameObject.SetActive(true);
+					OperationOne[61].gameObject.SetActive(true);
 				}
 				else if (index == 3 && Go[7].gameObject.GetComponent<LowVoltage_jinxian>().index == 3 && !Go[7].gameObject.GetComponent<LowVoltage_jinxian>().isFinish)
 				{
@@ -1234,7 +1234,7 @@ public partial class StepControl : MonoBehaviour
                     	//将绿框的数值恢复回0
                     	SameIndex = 0;
                     	posName = null;
-                    	OperationOne[69].gameObject.SetActive(false);
+                    	OperationOne[67].gameObject.SetActive(false);
                     }
                     if (!Go[8].gameObject.GetComponent<LowVoltage_jiliang>().isSeperate)
                     {
@@ -1249,7 +1249,7 @@ public partial class StepControl : MonoBehaviour
                 {
 					index = 1;
 					SameIndex = 1;
-					OperationOne[69].gameObject.SetActive(true);
+					OperationOne[67].gameObject.SetActive(true);
 				}
                 else if (posName == "D13" && index == 1 && Go[8].gameObject.GetComponent<LowVoltage_jiliang>().index == 1)
                 {
@@ -1258,7 +1258,7 @@ public partial class StepControl : MonoBehaviour
                     	//将绿框的数值恢复回0
                     	SameIndex = 0;
                     	posName = null;
-                    	OperationOne[69].gameObject.SetActive(false);
+                    	OperationOne[67].gameObject.SetActive(false);
                     }
                     if (Go[8].gameObject.GetComponent<LowVoltage_jiliang>().index == 1 && !Go[8].gameObject.GetComponent<LowVoltage_jiliang>().isFinish)
                     {
@@ -1269,7 +1269,7 @@ public partial class StepControl : MonoBehaviour
                 {
 					index = 2;
 					SameIndex = 1;
-					OperationOne[69].gameObject.SetActive(true);
+					OperationOne[67].gameObject.SetActive(true);
 				}
 				else if (posName == "D13" && index == 2 && Go[8].gameObject.GetComponent<LowVoltage_jiliang>().index == 2)
 				{
@@ -1278,7 +1278,7 @@ public partial class StepControl : MonoBehaviour
                     	//将绿框的数值恢复回0
                     	SameIndex = 0;
                     	posName = null;
-                    	OperationOne[69].gameObject.SetActive(false);
+                    	OperationOne[67].gameObject.SetActive(false);
                     }
 					if (Go[8].gameObject.GetComponent<LowVoltage_jiliang>().index == 2 && !Go[8].gameObject.GetComponent<LowVoltage_jiliang>().isFinish)
                     {
@@ -1289,7 +1289,7 @@ public partial class StepControl : MonoBehaviour
                 {
 					index = 3;
 					SameIndex = 1;
-					OperationOne[69].gameObject.SetActive(true);
+					OperationOne[67].gameObject.SetActive(true);
 				}
 				else if (index == 3 && Go[8].gameObject.GetComponent<LowVoltage_jiliang>().index == 3 && !Go[8].gameObject.GetComponent<LowVoltage_jiliang>().isFinish)
 				{

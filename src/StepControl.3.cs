@@ -366,7 +366,7 @@ public partial class StepControl : MonoBehaviour {
 		//按下弹簧储能操作手柄
 		else if (Step == 17) {
 			if(isHand){
-				if(posName=="42" && index==0){
+				if(index==0){
 					if(posName=="42"){	
 						if(SameIndex==1){
 							SameIndex=0;
@@ -612,38 +612,38 @@ public partial class StepControl : MonoBehaviour {
 					if(SameIndex==1){
 						SameIndex=0;
 						posName=null;
-						OperationOne[62].gameObject.SetActive(false);
+						OperationOne[61].gameObject.SetActive(false);
 					}
 					if(Go[7].GetComponent<LowVoltage_jinxian>().index==0 && !Go[7].GetComponent<LowVoltage_jinxian>().isFinish){
 						Go[7].GetComponent<LowVoltage_jinxian>().isFinish=true;
 					}
 				}else if(index==0 && Go[7].GetComponent<LowVoltage_jinxian>().index==1 && !Go[7].GetComponent<LowVoltage_jinxian>().isFinish){
 					index=1;SameIndex=1;
-					OperationOne[62].gameObject.SetActive(true);
+					OperationOne[61].gameObject.SetActive(true);
 				}else if(posName == "D6" && index==1 && Go[7].GetComponent<LowVoltage_jinxian>().index==1){
 					if(SameIndex==1){
 						SameIndex=0;
 						posName=null;
-						OperationOne[62].gameObject.SetActive(false);
+						OperationOne[61].gameObject.SetActive(false);
 					}
 					if(Go[7].GetComponent<LowVoltage_jinxian>().index==1 && !Go[7].GetComponent<LowVoltage_jinxian>().isFinish){
 						Go[7].GetComponent<LowVoltage_jinxian>().isFinish=true;
 					}
 				}else if(index==1 && Go[7].GetComponent<LowVoltage_jinxian>().index==2 && !Go[7].GetComponent<LowVoltage_jinxian>().isFinish){
 					index=2;SameIndex=1;
-					OperationOne[62].gameObject.SetActive(true);
+					OperationOne[61].gameObject.SetActive(true);
 				}else if(posName == "D6" && index==2 && Go[7].GetComponent<LowVoltage_jinxian>().index==2){
 					if(SameIndex==1){
 						SameIndex=0;
 						posName=null;
-						OperationOne[62].gameObject.SetActive(false);
+						OperationOne[61].gameObject.SetActive(false);
 					}
 					if(Go[7].GetComponent<LowVoltage_jinxian>().index==2 && !Go[7].GetComponent<LowVoltage_jinxian>().isFinish){
 						Go[7].GetComponent<LowVoltage_jinxian>().isFinish=true;
 					}
 				}else if(index==2 && Go[7].GetComponent<LowVoltage_jinxian>().index==3 && !Go[7].GetComponent<LowVoltage_jinxian>().isFinish){
 					index=3;SameIndex=1;
-					OperationOne[62].gameObject.SetActive(true);
+					OperationOne[61].gameObject.SetActive(true);
 				}else if(index==3 && Go[7].GetComponent<LowVoltage_jinxian>().index==3 && !Go[7].GetComponent<LowVoltage_jinxian>().isFinish){
 					index=0;
 					Step=29;
@@ -702,7 +702,7 @@ public partial class StepControl : MonoBehaviour {
 					if(SameIndex==1){
 						SameIndex=0;
 						posName=null;
-						OperationOne[69].gameObject.SetActive(false);
+						OperationOne[67].gameObject.SetActive(false);
 					}
 					if(!Go[8].GetComponent<LowVoltage_jiliang>().isSeperate){
 						Go[8].GetComponent<LowVoltage_jiliang>().isSeperate=true;
@@ -712,31 +712,31 @@ public partial class StepControl : MonoBehaviour {
 					}
 				}else if(index==0 && Go[8].GetComponent<LowVoltage_jiliang>().index==1 && !Go[8].GetComponent<LowVoltage_jiliang>().isFinish){
 					index=1;SameIndex=1;
-					OperationOne[69].gameObject.SetActive(true);
+					OperationOne[67].gameObject.SetActive(true);
 				}else if(posName == "D13" && index==1 && Go[8].GetComponent<LowVoltage_jiliang>().index==1){
 					if(SameIndex==1){
 						SameIndex=0;
 						posName=null;
-						OperationOne[69].gameObject.SetActive(false);
+						OperationOne[67].gameObject.SetActive(false);
 					}
 					if(Go[8].GetComponent<LowVoltage_jiliang>().index==1 && !Go[8].GetComponent<LowVoltage_jiliang>().isFinish){
 						Go[8].GetComponent<LowVoltage_jiliang>().isFinish=true;
 					}
 				}else if(index==1 && Go[8].GetComponent<LowVoltage_jiliang>().index==2 && !Go[8].GetComponent<LowVoltage_jiliang>().isFinish){
 					index=2;SameIndex=1;
-					OperationOne[69].gameObject.SetActive(true);
+					OperationOne[67].gameObject.SetActive(true);
 				}else if(posName == "D13" && index==2 && Go[8].GetComponent<LowVoltage_jiliang>().index==2){
 					if(SameIndex==1){
 						SameIndex=0;
 						posName=null;
-						OperationOne[69].gameObject.SetActive(false);
+						OperationOne[67].gameObject.SetActive(false);
 					}
 					if(Go[8].GetComponent<LowVoltage_jiliang>().index==2 && !Go[8].GetComponent<LowVoltage_jiliang>().isFinish){
 						Go[8].GetComponent<LowVoltage_jiliang>().isFinish=true;
 					}
 				}else if(index==2 && Go[8].GetComponent<LowVoltage_jiliang>().index==3 && !Go[8].GetComponent<LowVoltage_jiliang>().isFinish){
 					index=3;SameIndex=1;
-					OperationOne[69].gameObject.SetActive(true);
+					OperationOne[67].gameObject.SetActive(true);
 				}else if(index==3 && Go[8].GetComponent<LowVoltage_jiliang>().index==3 && !Go[8].GetComponent<LowVoltage_jiliang>().isFinish){
 					index=0;
 					Step=32;
@@ -1606,7 +1606,7 @@ public partial class StepControl : MonoBehaviour {
 				if(posName == "D130" && index==0){
 					if(SameIndex==1){
 						SameIndex=0;
-						OperationOne[62].gameObject.transform.renderer.material=Materials[0];
+						OperationOne[175].gameObject.transform.renderer.material=Materials[0];
 					}
 					Go[18].GetComponent<LowVoltage_Jinxiangui>().isInput=true;
 					index=1;

@@ -399,7 +399,7 @@ public partial class StepControl : MonoBehaviour {
 					
 		} else if (Step == 20) {
 						isTool = false;
-						if (!isKey && !isEarth && !isHand && !isLowKey && !isLowHand) {
+						if (!isKey && !isEarth && !isHand && !isLowKey && !isLowHand && !isLowHands) {
 								if (posName == "67x" && index == 0) {	
 										if (SameIndex == 1) {
 												SameIndex = 0;
@@ -423,7 +423,7 @@ public partial class StepControl : MonoBehaviour {
 						}
 		} else if (Step == 21) {
 						isTool = false;
-						if (!isKey && !isEarth && !isHand && !isLowKey && !isLowHand) {
+						if (!isKey && !isEarth && !isHand && !isLowKey && !isLowHand && !isLowHands) {
 								if (posName == "68x" && index == 0) {	
 										if (SameIndex == 1) {
 												SameIndex = 0;
@@ -615,7 +615,7 @@ public partial class StepControl : MonoBehaviour {
 										if (SameIndex == 1) {
 												SameIndex = 0;
 												posName = null;
-												OperationOne [62].gameObject.SetActive (false);
+												OperationOne [61].gameObject.SetActive (false);
 										}
 										
 										if ((Go [7].gameObject.GetComponent<LowVoltage_jinxian> ().index == 0) && (!Go [7].gameObject.GetComponent<LowVoltage_jinxian> ().isFinish)) {
@@ -624,12 +624,12 @@ public partial class StepControl : MonoBehaviour {
 								} else if (index == 0 && Go [7].gameObject.GetComponent<LowVoltage_jinxian>().index == 1 && !Go [7].gameObject.GetComponent<LowVoltage_jinxian> ().isFinish) {
 										index = 1;
 										SameIndex = 1;
-										OperationOne [62].gameObject.SetActive (true);
+										OperationOne [61].gameObject.SetActive (true);
 								} else if (posName == "D6" && index == 1 && Go [7].gameObject.GetComponent<LowVoltage_jinxian>().index == 1) {
 										if (SameIndex == 1) {
 												SameIndex = 0;
 												posName = null;
-												OperationOne [62].gameObject.SetActive (false);
+												OperationOne [61].gameObject.SetActive (false);
 										}
 										
 										if ((Go [7].gameObject.GetComponent<LowVoltage_jinxian> ().index == 1) && (!Go [7].gameObject.GetComponent<LowVoltage_jinxian> ().isFinish)) {
@@ -638,12 +638,12 @@ public partial class StepControl : MonoBehaviour {
 								} else if (index == 1 && Go [7].gameObject.GetComponent<LowVoltage_jinxian>().index == 2 && !Go [7].gameObject.GetComponent<LowVoltage_jinxian> ().isFinish) {
 										index = 2;
 										SameIndex = 1;
-										OperationOne [62].gameObject.SetActive (true);
+										OperationOne [61].gameObject.SetActive (true);
 								} else if (posName == "D6" && index == 2 && Go [7].gameObject.GetComponent<LowVoltage_jinxian>().index == 2) {
 										if (SameIndex == 1) {
 												SameIndex = 0;
 												posName = null;
-												OperationOne [62].gameObject.SetActive (false);
+												OperationOne [61].gameObject.SetActive (false);
 										}
 										
 										if ((Go [7].gameObject.GetComponent<LowVoltage_jinxian> ().index == 2) && (!Go [7].gameObject.GetComponent<LowVoltage_jinxian> ().isFinish)) {
@@ -652,7 +652,7 @@ public partial class StepControl : MonoBehaviour {
 								} else if (index == 2 && Go [7].gameObject.GetComponent<LowVoltage_jinxian>().index == 3 && !Go [7].gameObject.GetComponent<LowVoltage_jinxian> ().isFinish) {
 										index = 3;
 										SameIndex = 1;
-										OperationOne [62].gameObject.SetActive (true);
+										OperationOne [61].gameObject.SetActive (true);
 								} else if (index == 3 && Go [7].gameObject.GetComponent<LowVoltage_jinxian>().index == 3 && !Go [7].gameObject.GetComponent<LowVoltage_jinxian> ().isFinish) {
 										index = 0;	
 										Step = 31;
@@ -705,7 +705,7 @@ public partial class StepControl : MonoBehaviour {
 										if (SameIndex == 1) {
 												SameIndex = 0;
 												posName = null;
-												OperationOne [69].gameObject.SetActive (false);
+												OperationOne [67].gameObject.SetActive (false);
 										}
 										
 										if (!Go [8].gameObject.GetComponent<LowVoltage_jiliang> ().isSeperate ) {
@@ -717,12 +717,12 @@ public partial class StepControl : MonoBehaviour {
 								} else if (index == 0 && Go [8].gameObject.GetComponent<LowVoltage_jiliang>().index == 1 && !Go [8].gameObject.GetComponent<LowVoltage_jiliang> ().isFinish) {
 										index = 1;
 										SameIndex = 1;
-										OperationOne [69].gameObject.SetActive (true);
+										OperationOne [67].gameObject.SetActive (true);
 								} else if (posName == "D13" && index == 1 && Go [8].gameObject.GetComponent<LowVoltage_jiliang>().index == 1) {
 										if (SameIndex == 1) {
 												SameIndex = 0;
 												posName = null;
-												OperationOne [69].gameObject.SetActive (false);
+												OperationOne [67].gameObject.SetActive (false);
 										}
 										
 										if ((Go [8].gameObject.GetComponent<LowVoltage_jiliang> ().index == 1) && (!Go [8].gameObject.GetComponent<LowVoltage_jiliang> ().isFinish)) {
@@ -731,12 +731,12 @@ public partial class StepControl : MonoBehaviour {
 								} else if (index == 1 && Go [8].gameObject.GetComponent<LowVoltage_jiliang>().index == 2 && !Go [8].gameObject.GetComponent<LowVoltage_jiliang> ().isFinish) {
 										index = 2;
 										SameIndex = 1;
-										OperationOne [69].gameObject.SetActive (true);
+										OperationOne [67].gameObject.SetActive (true);
 								} else if (posName == "D13" && index == 2 && Go [8].gameObject.GetComponent<LowVoltage_jiliang>().index == 2) {
 										if (SameIndex == 1) {
 												SameIndex = 0;
 												posName = null;
-												OperationOne [69].gameObject.SetActive (false);
+												OperationOne [67].gameObject.SetActive (false);
 										}
 										
 										if ((Go [8].gameObject.GetComponent<LowVoltage_jiliang> ().index == 2) && (!Go [8].gameObject.GetComponent<LowVoltage_jiliang> ().isFinish)) {
@@ -745,7 +745,7 @@ public partial class StepControl : MonoBehaviour {
 								} else if (index == 2 && Go [8].gameObject.GetComponent<LowVoltage_jiliang>().index == 3 && !Go [8].gameObject.GetComponent<LowVoltage_jiliang> ().isFinish) {
 										index = 3;
 										SameIndex = 1;
-										OperationOne [69].gameObject.SetActive (true);
+										OperationOne [67].gameObject.SetActive (true);
 								} else if (index == 3 && Go [8].gameObject.GetComponent<LowVoltage_jiliang>().index == 3 && !Go [8].gameObject.GetComponent<LowVoltage_jiliang> ().isFinish) {
 										index = 0;	
 										Step = 34;

@@ -829,7 +829,7 @@ public partial class StepControl : MonoBehaviour
             // ispower exchange on Go[6], following Steps 6 and 12: isFinished is raised until
             // ispower reads true.
             isTool = false;//在操作时不允许移动
-            if ((!isKey) && (!isEarth) && (!isHand) && (!isLowKey) && (!isLowHand))
+            if ((!isKey) && (!isEarth) && (!isHand) && (!isLowKey) && (!isLowHand) && (!isLowHands))
             {
                 // Only "67x" with index 0 starts the step.
                 if ((posName == "67x") && (index == 0))
@@ -871,7 +871,7 @@ public partial class StepControl : MonoBehaviour
             // Input step on Go[6]: isFinishes is requested until isInput is true, then isVoltage
             // is set; Step 126 later undoes both.
             isTool = false;
-            if ((!isKey) && (!isEarth) && (!isHand) && (!isLowKey) && (!isLowHand))
+            if ((!isKey) && (!isEarth) && (!isHand) && (!isLowKey) && (!isLowHand) && (!isLowHands))
             {
                 // Only "68x" with index 0 starts the step.
                 if ((posName == "68x") && (index == 0))
@@ -1223,7 +1223,7 @@ public partial class StepControl : MonoBehaviour
                 // this branch cannot be entered.
                 if ((posName == "D6") && (index == 0) && (Go[7].gameObject.GetComponent<LowVoltage_jinxian>().index == 0))
                 {
-                    // The first pass through a round hides the key object OperationOne[62], sets
+                    // The first pass through a round hides OperationOne[61], "D6" itself, sets
                     // SameIndex to 0 and nulls posName.
                     if (SameIndex == 1)
                     {
@@ -1231,7 +1231,7 @@ public partial class StepControl : MonoBehaviour
                         // Nulling posName stops one click from re-entering this branch on the next
                         // call; the isFinish test below still runs in this same call.
                         posName = null;
-                        OperationOne[62].gameObject.SetActive(false);//隐藏合闸后的钥匙
+                        OperationOne[61].gameObject.SetActive(false);//隐藏合闸后的钥匙
 
                     }
                     // isFinish is raised only if the component is still at index 0 and has no
@@ -1245,11 +1245,11 @@ public partial class StepControl : MonoBehaviour
                 else if (((index == 0) && (Go[7].gameObject.GetComponent<LowVoltage_jinxian>().index == 1)) && Go[7].gameObject.GetComponent<LowVoltage_jinxian>().isFinish == false)
                 {
                     // Runs once the component has moved to index 1 and cleared isFinish: this
-                    // step's index catches up, SameIndex goes back to 1 and OperationOne[62] is
+                    // step's index catches up, SameIndex goes back to 1 and OperationOne[61] is
                     // shown again for the next click.
                     index = 1;
                     SameIndex = 1;
-                    OperationOne[62].gameObject.SetActive(true);//显示合闸后的钥匙
+                    OperationOne[61].gameObject.SetActive(true);//显示合闸后的钥匙
                 }
                 else if ((posName == "D6") && (index == 1) && (Go[7].gameObject.GetComponent<LowVoltage_jinxian>().index == 1))
                 {
@@ -1258,7 +1258,7 @@ public partial class StepControl : MonoBehaviour
                     {
                         SameIndex = 0;
                         posName = null;
-                        OperationOne[62].gameObject.SetActive(false);//隐藏合闸后的钥匙
+                        OperationOne[61].gameObject.SetActive(false);//隐藏合闸后的钥匙
 
                     }
                     // Round 2 request, raised only while the component sits at index 1 with no
@@ -1275,7 +1275,7 @@ public partial class StepControl : MonoBehaviour
                     // isFinish cleared.
                     index = 2;
                     SameIndex = 1;
-                    OperationOne[62].gameObject.SetActive(true);//显示合闸后的钥匙
+                    OperationOne[61].gameObject.SetActive(true);//显示合闸后的钥匙
                 }
                 else if ((posName == "D6") && (index == 2) && (Go[7].gameObject.GetComponent<LowVoltage_jinxian>().index == 2))
                 {
@@ -1284,7 +1284,7 @@ public partial class StepControl : MonoBehaviour
                     {
                         SameIndex = 0;
                         posName = null;
-                        OperationOne[62].gameObject.SetActive(false);//隐藏合闸后的钥匙
+                        OperationOne[61].gameObject.SetActive(false);//隐藏合闸后的钥匙
 
                     }
                     if (((Go[7].gameObject.GetComponent<LowVoltage_jinxian>().index == 2)) && (Go[7].gameObject.GetComponent<LowVoltage_jinxian>().isFinish == false))//判断是否关门1！
@@ -1297,7 +1297,7 @@ public partial class StepControl : MonoBehaviour
                     // Third catch-up, to index 3.
                     index = 3;
                     SameIndex = 1;
-                    OperationOne[62].gameObject.SetActive(true);//显示合闸后的钥匙
+                    OperationOne[61].gameObject.SetActive(true);//显示合闸后的钥匙
                 }
                 else if (((index == 3) && (Go[7].gameObject.GetComponent<LowVoltage_jinxian>().index == 3)) && (Go[7].gameObject.GetComponent<LowVoltage_jinxian>().isFinish == false))
                 {
@@ -1308,7 +1308,7 @@ public partial class StepControl : MonoBehaviour
                     Step = 31;
                     SameIndex = 1;
                     NowPos = new Transform[SameIndex];
-                    // OperationOne[62], the key hidden and shown during the rounds, becomes the
+                    // OperationOne[62], "D7", becomes the
                     // only target of Step 31.
                     NowPos[0] = OperationOne[62];
                 }
@@ -1391,8 +1391,8 @@ public partial class StepControl : MonoBehaviour
         #region 关门合闸
         else if (Step == 33)
         {
-            // Three-round exchange like Step 30, on the LowVoltage_jiliang at Go[8] with the key
-            // object OperationOne[69]; round 1 also sets isSeperate.
+            // Three-round exchange like Step 30, on the LowVoltage_jiliang at Go[8] with the
+            // target OperationOne[67]; round 1 also sets isSeperate.
             isTool = false;//在操作时不允许移动
             if ((!isKey) && (!isEarth) && (!isHand) && (!isLowKey) && (!isLowHand) && (!isLowHands))
             {
@@ -1400,12 +1400,12 @@ public partial class StepControl : MonoBehaviour
                 if ((posName == "D13") && (index == 0) && (Go[8].gameObject.GetComponent<LowVoltage_jiliang>().index == 0))
                 {
                     // First pass of the round: SameIndex to 0, posName nulled so the click is used
-                    // only once, and OperationOne[69] hidden.
+                    // only once, and OperationOne[67] hidden.
                     if (SameIndex == 1)
                     {
                         SameIndex = 0;
                         posName = null;
-                        OperationOne[69].gameObject.SetActive(false);//隐藏合闸后的钥匙
+                        OperationOne[67].gameObject.SetActive(false);//隐藏合闸后的钥匙
                     }
                     // isSeperate is set once in round 1 and is never cleared in this method.
                     if (Go[8].gameObject.GetComponent<LowVoltage_jiliang>().isSeperate == false)//判断是否关门1！
@@ -1421,11 +1421,11 @@ public partial class StepControl : MonoBehaviour
                 }
                 else if (((index == 0) && (Go[8].gameObject.GetComponent<LowVoltage_jiliang>().index == 1)) && Go[8].gameObject.GetComponent<LowVoltage_jiliang>().isFinish == false)
                 {
-                    // Catch-up to index 1: SameIndex returns to 1 and OperationOne[69] is shown
+                    // Catch-up to index 1: SameIndex returns to 1 and OperationOne[67] is shown
                     // again for the round 2 click.
                     index = 1;
                     SameIndex = 1;
-                    OperationOne[69].gameObject.SetActive(true);//显示合闸后的钥匙
+                    OperationOne[67].gameObject.SetActive(true);//显示合闸后的钥匙
                 }
                 else if ((posName == "D13") && (index == 1) && (Go[8].gameObject.GetComponent<LowVoltage_jiliang>().index == 1))
                 {
@@ -1434,7 +1434,7 @@ public partial class StepControl : MonoBehaviour
                     {
                         SameIndex = 0;
                         posName = null;
-                        OperationOne[69].gameObject.SetActive(false);//隐藏合闸后的钥匙
+                        OperationOne[67].gameObject.SetActive(false);//隐藏合闸后的钥匙
 
                     }
                     // Round 2 request, again only while nothing is pending.
@@ -1448,7 +1448,7 @@ public partial class StepControl : MonoBehaviour
                     // Catch-up to index 2 once the component reports index 2.
                     index = 2;
                     SameIndex = 1;
-                    OperationOne[69].gameObject.SetActive(true);//显示合闸后的钥匙
+                    OperationOne[67].gameObject.SetActive(true);//显示合闸后的钥匙
                 }
                 else if ((posName == "D13") && (index == 2) && (Go[8].gameObject.GetComponent<LowVoltage_jiliang>().index == 2))
                 {
@@ -1457,7 +1457,7 @@ public partial class StepControl : MonoBehaviour
                     {
                         SameIndex = 0;
                         posName = null;
-                        OperationOne[69].gameObject.SetActive(false);//隐藏合闸后的钥匙
+                        OperationOne[67].gameObject.SetActive(false);//隐藏合闸后的钥匙
 
                     }
                     if (((Go[8].gameObject.GetComponent<LowVoltage_jiliang>().index == 2)) && (Go[8].gameObject.GetComponent<LowVoltage_jiliang>().isFinish == false))//判断是否关门1！
@@ -1470,13 +1470,12 @@ public partial class StepControl : MonoBehaviour
                     // Catch-up to index 3.
                     index = 3;
                     SameIndex = 1;
-                    OperationOne[69].gameObject.SetActive(true);//显示合闸后的钥匙
+                    OperationOne[67].gameObject.SetActive(true);//显示合闸后的钥匙
                 }
                 else if (((index == 3) && (Go[8].gameObject.GetComponent<LowVoltage_jiliang>().index == 3)) && (Go[8].gameObject.GetComponent<LowVoltage_jiliang>().isFinish == false))
                 {
                     // After round 3, Step 34 gets four targets, OperationOne[68] to
-                    // OperationOne[71], which include the key object OperationOne[69] used in the
-                    // rounds.
+                    // OperationOne[71].
                     index = 0;
                     Step = 34;
                     SameIndex = 4;
@@ -2944,7 +2943,7 @@ public partial class StepControl : MonoBehaviour
                     if (SameIndex == 1)////判断是否取【合闸后】钥匙呢！
                     {
                         SameIndex = 0;
-                        OperationOne[62].gameObject.transform.renderer.material = Materials[0];
+                        OperationOne[175].gameObject.transform.renderer.material = Materials[0];
                     }
                     // Set on the call that accepts the click, together with the move to index 1,
                     // so it runs once.

@@ -31,6 +31,10 @@ public class OldLevelsTests
 		Assert.Contains("label 点击进入 [MyLabel]", screen);
 		Assert.Contains("Flash1 active=True material=Mat0", screen);
 		Assert.Contains("Flash2 active=True material=Mat1", screen);
+		screen = s.Do("point Flash1", "point", "show", "look Flash1");
+		Assert.Contains("cursor default", screen);
+		Assert.DoesNotContain("点击进入", screen);
+		Assert.Contains("Flash1 active=True material=Mat0", screen);
 		Assert.Contains("level 8 (Model_x)", s.Do("press Flash2"));
 
 		var started = (List<Process>)typeof(Application).Assembly.GetType("UnityEngine.Engine")

@@ -63,6 +63,22 @@ public class OperationTests
 	}
 
 	[Fact]
+	public void DisplayStepsHideTheTargetTheyWereHanded()
+	{
+		// ModelIndex 1: the earthing step hands D6 to step 28, the key step hands D13 to step 31.
+		var s = new Session();
+		var sc = Open(s, 1);
+		foreach (var (step, target, next) in new[] { (28, "D6", "D7"), (31, "D13", "D15") })
+		{
+			Drill(s, sc, step);
+			Assert.Equal(target, sc.NowPos[0].name);
+			var screen = s.Do("press " + target, "look " + target, "look " + next);
+			Assert.Contains(target + " active=False", screen);
+			Assert.Contains(next + " active=True", screen);
+		}
+	}
+
+	[Fact]
 	public void WrongTargetDropsTheTool()
 	{
 		var s = new Session();
