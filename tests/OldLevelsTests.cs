@@ -20,7 +20,7 @@ public class OldLevelsTests
 	public void RoomLightsEntrancesAndItsButtonsOpenDocumentsAndLevels()
 	{
 		var s = At("Room");
-		var screen = s.Do("point Floor", "show", "look Flash1");
+		var screen = s.Do("point", "show", "look Flash1");
 		Assert.Contains("cursor default", screen);
 		Assert.DoesNotContain("点击进入", screen);
 		Assert.Contains("label 电力系统供配电 [MyLabel]", screen);
@@ -65,7 +65,7 @@ public class OldLevelsTests
 	public void ModelsShowTheirPartAndReturnToRoom()
 	{
 		var s = At("Room");
-		Assert.Contains("level 7 (Model)", s.Do("point Floor", "press Flash1"));
+		Assert.Contains("level 7 (Model)", s.Do("press Flash1"));
 		var screen = s.Do("frames 1", "show");
 		Assert.Contains("label 组件展示 [MyLabel]\nlabel 变浆机构  [myText]\nlabel 变桨机构是", screen);
 		Assert.Contains("level 6 (Room)", s.Do("click ReturnBtn"));

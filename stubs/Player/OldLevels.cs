@@ -6,10 +6,9 @@ using UnityEngine;
 
 static partial class Levels
 {
-	// The room with the two flashing entrances and the bar of buttons; rays that miss them hit the floor.
+	// The room with the two flashing entrances and the bar of buttons.
 	static void Room()
 	{
-		Obj("Floor");
 		var main = Add<MainScene>(Obj("MainScene"));
 		main.btnString = new[] { "btnString0", "btnString1", "btnString2", "btnString3", "btnString4" };
 		main.GM = new[] { Obj("Flash1"), Obj("Flash2") };
