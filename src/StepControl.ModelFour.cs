@@ -5788,7 +5788,7 @@ public partial class StepControl : MonoBehaviour
         }
         #endregion
         #region 快速放置标示牌3(4 5)
-        else if (Step == 119+0)
+        else if (Step == 119)
         {
             // Reverse of Step 35 on Go[9]'s isSeperate: isFinished is raised while it is still
             // true.

@@ -482,7 +482,7 @@ public partial class StepControl : MonoBehaviour {
 	}
 	public int OprateIndex;
 	//高压柜操作手柄
-	void HighHand(Transform joint,int mystep,int jiontIndex,int nextJoint, int BoxIndex)
+	void HighHand(Transform joint,int mystep,int jointIndex,int nextJoint, int BoxIndex)
 	{
 		if(index==1)
 		{
@@ -525,7 +525,7 @@ public partial class StepControl : MonoBehaviour {
 				NowPos = new Transform[SameIndex];
 				for(int i=0;i<SameIndex;i++)
 				{
-					NowPos[i] = OperationOne[i+jiontIndex];
+					NowPos[i] = OperationOne[i+jointIndex];
 				}
 			}
 			if(nextJoint == 1)
@@ -533,12 +533,12 @@ public partial class StepControl : MonoBehaviour {
 				SameIndex =1;
 				NowPos = new Transform[SameIndex];
 				
-				NowPos[0] = OperationOne[jiontIndex];
+				NowPos[0] = OperationOne[jointIndex];
 			}
 		}
 	}
 	
-	void HighHands(Transform joint,int mystep,int jiontIndex,int nextJoint, int BoxIndex)
+	void HighHands(Transform joint,int mystep,int jointIndex,int nextJoint, int BoxIndex)
 	{
 		if(index==1)
 		{
@@ -580,7 +580,7 @@ public partial class StepControl : MonoBehaviour {
 				NowPos = new Transform[SameIndex];
 				for(int i=0;i<SameIndex;i++)
 				{
-					NowPos[i] = OperationOne[i+jiontIndex];
+					NowPos[i] = OperationOne[i+jointIndex];
 				}
 			}
 			if(nextJoint == 1)
@@ -588,12 +588,12 @@ public partial class StepControl : MonoBehaviour {
 				SameIndex =1;
 				NowPos = new Transform[SameIndex];
 				
-				NowPos[0] = OperationOne[jiontIndex];
+				NowPos[0] = OperationOne[jointIndex];
 			}
 		}
 	}
 	//高压柜地刀状态
-	void HighEarth(Transform joint,int mystep,int jiontIndex)
+	void HighEarth(Transform joint,int mystep,int jointIndex)
 	{
 		if(index==1)
 		{
@@ -621,11 +621,11 @@ public partial class StepControl : MonoBehaviour {
 			
 			SameIndex = 1;
 			NowPos = new Transform[SameIndex];
-			NowPos[0] = OperationOne[jiontIndex];
+			NowPos[0] = OperationOne[jointIndex];
 		}
 	}
 	//低压柜地刀的状态指示
-	void LowEarth(Transform joint,int mystep,int jiontIndex, int BoxIndex, bool isSide)
+	void LowEarth(Transform joint,int mystep,int jointIndex, int BoxIndex, bool isSide)
 	{
 		Quaternion angles; 
 		if(!isSide)
@@ -676,12 +676,12 @@ public partial class StepControl : MonoBehaviour {
 			
 			SameIndex = 1;
 			NowPos = new Transform[SameIndex];
-			NowPos[0] = OperationOne[jiontIndex];
+			NowPos[0] = OperationOne[jointIndex];
 				
 		}
 	}
 	
-	void LowEarths(Transform joint,int mystep,int jiontIndex, int BoxIndex, bool isSide)
+	void LowEarths(Transform joint,int mystep,int jointIndex, int BoxIndex, bool isSide)
 	{
 		Quaternion angles; 
 		if(!isSide)
@@ -732,13 +732,13 @@ public partial class StepControl : MonoBehaviour {
 			
 			SameIndex = 1;
 			NowPos = new Transform[SameIndex];
-			NowPos[0] = OperationOne[jiontIndex];
+			NowPos[0] = OperationOne[jointIndex];
 				
 		}
 	}
 	
 	//低压柜操作手柄
-	void LowHand(Transform joint, int mystep, int jiontIndex, int boxIndex, int deskIndex, bool isSide)
+	void LowHand(Transform joint, int mystep, int jointIndex, int boxIndex, int deskIndex, bool isSide)
 	{
 		if(index == 1)
 		{
@@ -813,7 +813,7 @@ public partial class StepControl : MonoBehaviour {
 			
 			SameIndex = 1;
 			NowPos = new Transform[SameIndex];
-			NowPos[0] = OperationOne[jiontIndex];
+			NowPos[0] = OperationOne[jointIndex];
 				
 		}
 	}
