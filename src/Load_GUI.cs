@@ -8,7 +8,7 @@ using UnityEngine;
 public class LOAD_GUI : MonoBehaviour
 {
     public Texture2D loadingLogo;
-    static public int sceneName = 2;
+    static public int sceneName = SceneName.编辑场景;
     //场景编号.
     public static class SceneName
     {

@@ -34,7 +34,7 @@ public class PARTDISPLAY_GUI : MonoBehaviour {
 		//退出按钮
 		if (GUI.Button(new Rect(40, 40, 40, 40), string.Empty, "ReturnBtn")) {
 			if (Application.loadedLevel != 0) {
-				Application.LoadLevel(2);
+				Application.LoadLevel(LOAD_GUI.SceneName.编辑场景);
 			} else {
 				Application.Quit();
 			}

@@ -38,7 +38,7 @@ public class PartsShow:MonoBehaviour{
         // Outside scene 0 the return button loads scene 2; in scene 0 it quits the application.
         if (GUI.Button(new Rect(40, 40, 40, 40), "", "ReturnBtn")) {
             if (Application.loadedLevel != 0)
-                Application.LoadLevel(2);
+                Application.LoadLevel(LOAD_GUI.SceneName.编辑场景);
             else {
                 Application.Quit();
             }
