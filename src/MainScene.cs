@@ -8,7 +8,7 @@ public class MainScene : MonoBehaviour {
 	public Material[] Mat=new Material[2];
 
 	private string GMName;
-	private int num;
+	private int hoverIndex;
 	private string Connectname;
 
 	void Start () {
@@ -27,18 +27,18 @@ public class MainScene : MonoBehaviour {
 		if(Physics.Raycast(ray,out hit)){
 			
 			GMName= hit.transform.name;
-			num=-1;
+			hoverIndex=-1;
 			Connectname=GMName;
 			switch(GMName){
 
 			case "Flash1":
-				num=0;
+				hoverIndex=0;
 				break;
 			case "Flash2":
-				num=1;
+				hoverIndex=1;
 				break;
 			default:
-				num=-1;
+				hoverIndex=-1;
 				break;	
 			}
 
@@ -58,10 +58,10 @@ public class MainScene : MonoBehaviour {
 
 						
 		}else{
-			num=-1;
+			hoverIndex=-1;
 			Connectname=null;
 		}
-		if(num==0){
+		if(hoverIndex==0){
 			GM[0].renderer.material=Mat[1];
 			GM[1].renderer.material=Mat[0];
 			Cursor.SetCursor(pic, Vector2.one, CursorMode.Auto); 
@@ -70,7 +70,7 @@ public class MainScene : MonoBehaviour {
 				Application.LoadLevel("Model");
 				
 			}			
-		}else if(num==1){
+		}else if(hoverIndex==1){
 			GM[0].renderer.material=Mat[0];
 			GM[1].renderer.material=Mat[1];
 			Cursor.SetCursor(pic, Vector2.one, CursorMode.Auto); 

@@ -24,7 +24,7 @@ public class P_GUI : MonoBehaviour
 	private int Index_Cabinet;					//当前柜子索引
 	private GameObject go;						//物体获取
 
-	private string abc;							//提示本体
+	private string tooltipText;							//提示本体
 
 	void Awake ()
 	{
@@ -186,7 +186,7 @@ public class P_GUI : MonoBehaviour
 						}
 					}
 
-					abc = GUI.tooltip;
+					tooltipText = GUI.tooltip;
 					GUILayout.Label ("操作提示：", "Title", GUILayout.Width (155));
 					if (GUILayout.Button ("操作步骤", "BBlueBtn", GUILayout.Height (50), GUILayout.Width (155))) {
 						isTips = !isTips;
@@ -200,7 +200,7 @@ public class P_GUI : MonoBehaviour
 			GUI.skin.customStyles [0].fontSize = 20;			//设置标题文字大小
 			GUI.skin.customStyles [0].normal.textColor = Color.red;	//设置标题文字颜色
 			GUI.skin.customStyles [0].alignment = TextAnchor.LowerRight;
-			GUI.Label (new Rect (0, Screen.height - (Input.mousePosition.y - 20), 200, 20), abc, "Title");//标签控件，用于显示提示信息
+			GUI.Label (new Rect (0, Screen.height - (Input.mousePosition.y - 20), 200, 20), tooltipText, "Title");//标签控件，用于显示提示信息
 			GUI.skin.customStyles [0].alignment = TextAnchor.UpperLeft;
 			
 		}

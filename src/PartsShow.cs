@@ -1,7 +1,7 @@
 /*
  * Shows one 3D component at a time with its name and description. A bottom bar holds a two-tab
  * selector (low and high voltage) and a scrollable row of thumbnail buttons. A right panel shows
- * `Introductions.partName` and `partDescription` at `index`. `PartDisPaly` activates only the
+ * `Introductions.partName` and `partDescription` at `index`. `PartDisplay` activates only the
  * matching entry of `Entities`, so `Entities`, `PartsImg` and the text tables share one index.
  */
 using UnityEngine;
@@ -25,7 +25,7 @@ public class PartsShow:MonoBehaviour{
 	void Start () {
         index = 0;
         number = 0;
-        PartDisPaly(index);
+        PartDisplay(index);
     }
 
     void Update() {
@@ -61,11 +61,11 @@ public class PartsShow:MonoBehaviour{
         if (toolBarInt != number) {
             if (toolBarInt == 0)
                     {
-                        PartDisPaly(0);
+                        PartDisplay(0);
                         index = 0;
                     }
                     else {
-                        PartDisPaly(12);
+                        PartDisplay(12);
                         index = 12;
                     }
             number = toolBarInt; 
@@ -86,7 +86,7 @@ public class PartsShow:MonoBehaviour{
             {
                 if (GUILayout.Button(PartsImg[i], "BlueBtn",GUILayout.Width(90),GUILayout.Height(90) ))
                 {
-                    PartDisPaly(i); 
+                    PartDisplay(i); 
                     index = i;
                 }
             }
@@ -96,7 +96,7 @@ public class PartsShow:MonoBehaviour{
             {
                 if (GUILayout.Button(PartsImg[i], "BlueBtn", GUILayout.Width(90), GUILayout.Height(90)))
                 {
-                    PartDisPaly(i);
+                    PartDisplay(i);
                     index = i;
                 }
             }
@@ -130,7 +130,7 @@ public class PartsShow:MonoBehaviour{
     /// Exactly one entity is active after the call; a value outside the array deactivates all of
     /// them.
     /// </summary>
-    void PartDisPaly(int value) {
+    void PartDisplay(int value) {
         for (int i = 0; i < Entities.Length; i++)
         {
             if (i == value)

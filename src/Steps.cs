@@ -53,7 +53,7 @@ public class Steps : MonoBehaviour {
 	public GameObject[] yanchilight;
 	public GameObject Greenlight;
 	public GameObject Yellolight;
-	GameObject redright;
+	GameObject redlight;
 	GameObject whitelight;
 	GameObject w_light;
 	public Transform[]luosi2;
@@ -72,7 +72,7 @@ public class Steps : MonoBehaviour {
 		// starts.
 		daozha=GameObject.Find("hand1");
 		handle=GameObject.Find("handle");
-		redright=GameObject.Find("redlight");
+		redlight=GameObject.Find("redlight");
 		whitelight=GameObject.Find("whitelight");
 		kaizha=GameObject.Find("kaizha");
 		bizha=GameObject.Find("bizha");
@@ -338,13 +338,13 @@ public class Steps : MonoBehaviour {
 		else
 		      return;
 		}
-		// After 360 frames the handle has turned -720°; then step 4 lights `redright` and restarts
+		// After 360 frames the handle has turned -720°; then step 4 lights `redlight` and restarts
 		// `Step1` to blink `whitelight`.
 		if(isshoupoint&&k<360)
 		{  handle.gameObject.transform.Rotate(-2,0,0) ;				
 		  k++;
 			if(k==360)
-			{  step=4;redright.renderer.material=mat[1];
+			{  step=4;redlight.renderer.material=mat[1];
 			  shoubing[0].renderer.enabled=false;
 			  shoubing[1].renderer.enabled=false;
 			  shoubing[2].renderer.enabled=false;
@@ -360,7 +360,7 @@ public class Steps : MonoBehaviour {
 			{  shoubing[0].renderer.enabled=false;
 			  shoubing[1].renderer.enabled=false;
 			  shoubing[2].renderer.enabled=false;
-			  redright.renderer.material=mat[0];
+			  redlight.renderer.material=mat[0];
 			  Yellolight.renderer.material=mat[2];
 			  step=10;
 			}

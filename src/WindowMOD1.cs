@@ -36,7 +36,7 @@ public class WindowMOD1:MonoBehaviour{
         // `GetForegroundWindow` returns whichever window has focus when `Start` runs. An
         // insert-after value of 0 places it at the top of the Z order, and `SWP_SHOWWINDOW` shows
         // it.
-        bool temp = SetWindowPos(GetForegroundWindow(), 0, (int)screenPosition.x, (int)screenPosition.y, (int)screenPosition.width, (int)screenPosition.height, SWP_SHOWWINDOW);
+        SetWindowPos(GetForegroundWindow(), 0, (int)screenPosition.x, (int)screenPosition.y, (int)screenPosition.width, (int)screenPosition.height, SWP_SHOWWINDOW);
         
     }
 	
