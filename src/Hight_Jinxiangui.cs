@@ -28,13 +28,13 @@ public class Hight_Jinxiangui : MonoBehaviour {
 	float Round;
 
 	public bool isFinish;
-	Quaternion Switchone;
+	Quaternion SwitchOneRotation;
 
 	public bool isFinishes;
-	Quaternion Switchtwo;
+	Quaternion SwitchTwoRotation;
 
 	public bool isFinished; 
-	Quaternion Switchthree;
+	Quaternion SwitchThreeRotation;
 
 	public bool isVoltage;
 	public bool isElec;
@@ -67,9 +67,9 @@ public class Hight_Jinxiangui : MonoBehaviour {
 
 		NumberA = 0;
 
-		 Switchone = SwitchOne.gameObject.transform.rotation;
-		 Switchtwo = SwitchTwo.gameObject.transform.rotation;
-		 Switchthree = SwitchThree.gameObject.transform.rotation;
+		 SwitchOneRotation = SwitchOne.gameObject.transform.rotation;
+		 SwitchTwoRotation = SwitchTwo.gameObject.transform.rotation;
+		 SwitchThreeRotation = SwitchThree.gameObject.transform.rotation;
 		
 		HandsRotation = new Quaternion[PointHands.Length];
 		for(int i = 0;i<PointHands.Length;i++)
@@ -156,7 +156,7 @@ public class Hight_Jinxiangui : MonoBehaviour {
 				}
 			}
 		}else{
-			SwitchOne.gameObject.transform.rotation = Switchone;
+			SwitchOne.gameObject.transform.rotation = SwitchOneRotation;
 		}
 		
 		if(isFinishes)//中间点开关事件
@@ -210,7 +210,7 @@ public class Hight_Jinxiangui : MonoBehaviour {
                 }
             }
 		}else{
-			SwitchTwo.gameObject.transform.rotation = Switchtwo;
+			SwitchTwo.gameObject.transform.rotation = SwitchTwoRotation;
 		}
 		
 		if(isFinished)//左侧开关事件
@@ -238,7 +238,7 @@ public class Hight_Jinxiangui : MonoBehaviour {
 				isRound = false;
                 if(!ispower)
                 {
-                    SwitchThree.gameObject.transform.rotation = Switchthree;
+                    SwitchThree.gameObject.transform.rotation = SwitchThreeRotation;
                 }
 			}
 		}

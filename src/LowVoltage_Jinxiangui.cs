@@ -11,7 +11,7 @@ public class LowVoltage_Jinxiangui : MonoBehaviour {
 	public Material[] LampMaterial;
 	//开关
 	public GameObject SwitchOne;
-	private Quaternion switchone;
+	private Quaternion SwitchOneRotation;
 	//门
 	public GameObject DgWindow;
 
@@ -21,7 +21,7 @@ public class LowVoltage_Jinxiangui : MonoBehaviour {
 	public int index;
 	public int Number; 
 	private bool isFinished;     //开关
-	private int indexes;
+	private int targetIndex;
 	public bool isFinish;       //开关第一个转动
 	public bool isInput;
 	private bool isRound;
@@ -34,7 +34,7 @@ public class LowVoltage_Jinxiangui : MonoBehaviour {
 		isRound = false;
 		isFinishes = false;
 		Rounds = 0;
-		switchone = SwitchOne.gameObject.transform.rotation;
+		SwitchOneRotation = SwitchOne.gameObject.transform.rotation;
 	}
 	
 	// Update is called once per frame
@@ -179,14 +179,14 @@ public class LowVoltage_Jinxiangui : MonoBehaviour {
 						isRound = false;
 						Rounds = 0;
 						index = 0;
-						SwitchOne.gameObject.transform.rotation = switchone;
+						SwitchOne.gameObject.transform.rotation = SwitchOneRotation;
 					}
 				}
 			}
 		}
 		if (isFinished)
 		{
-			if(index != indexes)
+			if(index != targetIndex)
 			{
 				isFinish= true;
 			}
@@ -269,14 +269,14 @@ public class LowVoltage_Jinxiangui : MonoBehaviour {
 		{
 			isSeperate = true;
 			isInput = true;
-			indexes = 3;
+			targetIndex = 3;
 			isFinished = true;
 		}
 		else{
 			isSeperate = false;
 			isFinishes = false;
 			isInput = false;
-			indexes = 0;
+			targetIndex = 0;
 			isFinished = true;
 		}
 	}

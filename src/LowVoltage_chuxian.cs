@@ -13,10 +13,10 @@ public class LowVoltage_chuxian : MonoBehaviour {
 	public Material[] LampMaterial;
 	//开关
 	public GameObject SwitchOne;
-	private Quaternion switchone;
+	private Quaternion SwitchOneRotation;
 	//隔离开关
 	public GameObject SwitchTwo;
-	private Quaternion switchtwo;
+	private Quaternion SwitchTwoRotation;
 	//手车门
 	public GameObject DgWindow;
 
@@ -29,7 +29,7 @@ public class LowVoltage_chuxian : MonoBehaviour {
 	//检测开关
 
 	private bool isFinisheds;
-	private int indexes;
+	private int targetIndex;
 	public bool isInput;
 	public bool isFinish;
 	public bool isRound;
@@ -50,9 +50,9 @@ public class LowVoltage_chuxian : MonoBehaviour {
 		Rounds = 0;
 		times = 0;
 		isFinisheds = false;
-		indexes = 0;
-		switchone = SwitchOne.gameObject.transform.rotation;
-		switchtwo = SwitchTwo.gameObject.transform.rotation;
+		targetIndex = 0;
+		SwitchOneRotation = SwitchOne.gameObject.transform.rotation;
+		SwitchTwoRotation = SwitchTwo.gameObject.transform.rotation;
 
 	}
 
@@ -183,7 +183,7 @@ public class LowVoltage_chuxian : MonoBehaviour {
 						isRound = false;
 						Rounds = 0;
 						index = 0;
-						SwitchOne.gameObject.transform.rotation = switchone;
+						SwitchOne.gameObject.transform.rotation = SwitchOneRotation;
 					}
 				}
 			}
@@ -191,7 +191,7 @@ public class LowVoltage_chuxian : MonoBehaviour {
 		//判断是否结束
 		if (isFinisheds)
 		{
-			if(index != indexes)
+			if(index != targetIndex)
 			{
 				isFinish= true;
 			}
@@ -266,7 +266,7 @@ public class LowVoltage_chuxian : MonoBehaviour {
 				isRounds = false;
 				if (!isSeperate)
 				{
-					SwitchTwo.gameObject.transform.rotation = switchtwo;
+					SwitchTwo.gameObject.transform.rotation = SwitchTwoRotation;
 				}
 			}
 
@@ -323,7 +323,7 @@ public class LowVoltage_chuxian : MonoBehaviour {
 				isInput = true;
 			}
 			//切换档位
-			indexes = 3;
+			targetIndex = 3;
 			
 			isFinisheds = true;
 		}
@@ -337,7 +337,7 @@ public class LowVoltage_chuxian : MonoBehaviour {
 				isInput = false;
 			}
 			//切换档位
-			indexes = 0;
+			targetIndex = 0;
 			isFinisheds = true;
 		}
 	}

@@ -173,19 +173,19 @@ public class LowVoltage_dianronggui : MonoBehaviour {
 		}
 
 		if(isAll){
-			Quaternion LighOnRolloptation1 = Quaternion.Euler (new Vector3(0,180,75));
-			Hands[1].gameObject.transform.rotation = Quaternion.Slerp (Hands[1].gameObject.transform.rotation,LighOnRolloptation1, Time.deltaTime * 5.0f);
-			Hands[2].gameObject.transform.rotation = Quaternion.Slerp (Hands[2].gameObject.transform.rotation,LighOnRolloptation1, Time.deltaTime * 5.0f);
-			Hands[3].gameObject.transform.rotation = Quaternion.Slerp (Hands[3].gameObject.transform.rotation,LighOnRolloptation1, Time.deltaTime * 5.0f);
-			Quaternion LighOnRolloptation2 = Quaternion.Euler (new Vector3(0,180,9));
-			Hands[0].gameObject.transform.rotation = Quaternion.Slerp (Hands[0].gameObject.transform.rotation,LighOnRolloptation2, Time.deltaTime * 5.0f);
+			Quaternion LightOnRotation1 = Quaternion.Euler (new Vector3(0,180,75));
+			Hands[1].gameObject.transform.rotation = Quaternion.Slerp (Hands[1].gameObject.transform.rotation,LightOnRotation1, Time.deltaTime * 5.0f);
+			Hands[2].gameObject.transform.rotation = Quaternion.Slerp (Hands[2].gameObject.transform.rotation,LightOnRotation1, Time.deltaTime * 5.0f);
+			Hands[3].gameObject.transform.rotation = Quaternion.Slerp (Hands[3].gameObject.transform.rotation,LightOnRotation1, Time.deltaTime * 5.0f);
+			Quaternion LightOnRotation2 = Quaternion.Euler (new Vector3(0,180,9));
+			Hands[0].gameObject.transform.rotation = Quaternion.Slerp (Hands[0].gameObject.transform.rotation,LightOnRotation2, Time.deltaTime * 5.0f);
 		}else{
-			Quaternion LighOnRolloptation3 = Quaternion.Euler (new Vector3(0,180,0));
-			Hands[1].gameObject.transform.rotation = Quaternion.Slerp (Hands[1].gameObject.transform.rotation,LighOnRolloptation3, Time.deltaTime * 5.0f);
-			Hands[2].gameObject.transform.rotation = Quaternion.Slerp (Hands[2].gameObject.transform.rotation,LighOnRolloptation3, Time.deltaTime * 5.0f);
-			Hands[3].gameObject.transform.rotation = Quaternion.Slerp (Hands[3].gameObject.transform.rotation,LighOnRolloptation3, Time.deltaTime * 5.0f);
+			Quaternion LightOffRotation = Quaternion.Euler (new Vector3(0,180,0));
+			Hands[1].gameObject.transform.rotation = Quaternion.Slerp (Hands[1].gameObject.transform.rotation,LightOffRotation, Time.deltaTime * 5.0f);
+			Hands[2].gameObject.transform.rotation = Quaternion.Slerp (Hands[2].gameObject.transform.rotation,LightOffRotation, Time.deltaTime * 5.0f);
+			Hands[3].gameObject.transform.rotation = Quaternion.Slerp (Hands[3].gameObject.transform.rotation,LightOffRotation, Time.deltaTime * 5.0f);
 			if(isSeperate ==false){
-				Hands[0].gameObject.transform.rotation = Quaternion.Slerp (Hands[0].gameObject.transform.rotation, LighOnRolloptation3, Time.deltaTime * 5.0f);
+				Hands[0].gameObject.transform.rotation = Quaternion.Slerp (Hands[0].gameObject.transform.rotation, LightOffRotation, Time.deltaTime * 5.0f);
 			}else{
 				Hands[0].gameObject.transform.rotation = Quaternion.Slerp (Hands[0].gameObject.transform.rotation, Quaternion.Euler(new Vector3(0,180,30)), Time.deltaTime * 5.0f);
 			}

@@ -13,7 +13,7 @@ public class LowVoltage_fuzai : MonoBehaviour {
     public Quaternion[] SwitchRotation;
    
     
-    Quaternion switchone;
+    Quaternion SwitchOneRotation;
   
 
     public Material[] LampsMaterials;
@@ -27,7 +27,7 @@ public class LowVoltage_fuzai : MonoBehaviour {
     float Rounds;
 
     bool isFinished;
-    int indexes;
+    int targetIndex;
  
     
     public bool isSeperate;
@@ -46,7 +46,7 @@ public class LowVoltage_fuzai : MonoBehaviour {
         index = 0;
         isRound =false;
         Rounds = 0;
-        switchone = SwitchOne.gameObject.transform.rotation;
+        SwitchOneRotation = SwitchOne.gameObject.transform.rotation;
  
         isSeperate = false;
       
@@ -54,7 +54,7 @@ public class LowVoltage_fuzai : MonoBehaviour {
      
         InputNumber = 0;
         isFinished = false;
-        indexes = 0;
+        targetIndex = 0;
         
         isSwitchTwo = new bool[SwitchTwo.Length];
         SwitchRotation = new Quaternion[SwitchTwo.Length];
@@ -251,7 +251,7 @@ public class LowVoltage_fuzai : MonoBehaviour {
                         Rounds = 0;
                     
                         index = 0;
-                        SwitchOne.gameObject.transform.rotation = switchone;
+                        SwitchOne.gameObject.transform.rotation = SwitchOneRotation;
                     }
                 
                 }
@@ -264,7 +264,7 @@ public class LowVoltage_fuzai : MonoBehaviour {
         if (isFinished)
         {
             
-            if (index != indexes)
+            if (index != targetIndex)
             {
                 isFinish = true;
               
@@ -1103,7 +1103,7 @@ public class LowVoltage_fuzai : MonoBehaviour {
             {
                 isSwitchTwo[9] = true;
             }
-            indexes = 3;
+            targetIndex = 3;
             isFinished = true;
         }
         else
@@ -1148,7 +1148,7 @@ public class LowVoltage_fuzai : MonoBehaviour {
             {
                 isSwitchTwo[9] = false;
             }
-            indexes = 0;
+            targetIndex = 0;
             isFinished = true;
         }
       

@@ -12,13 +12,13 @@ public class LowVoltage_jiliang : MonoBehaviour {
 		isRound=false;
 		isVoltage=false;
 		isFinished=false;
-		indexes=0;
-		Switchone=SwitchOne.gameObject.transform.rotation;//添加开关原始的角度、
+		targetIndex=0;
+		SwitchOneRotation=SwitchOne.gameObject.transform.rotation;//添加开关原始的角度、
 				
 	}
 	public GameObject BoxAone;
 	public GameObject SwitchOne;
-	Quaternion Switchone;
+	Quaternion SwitchOneRotation;
 	bool isVoltage;
 	public GameObject DianBiao;
 	public Material[] TableMeterials;
@@ -129,14 +129,14 @@ public class LowVoltage_jiliang : MonoBehaviour {
 						isRound=false;
 						Rounds=0;
 						index=0;
-						SwitchOne.gameObject.transform.rotation=Switchone;
+						SwitchOne.gameObject.transform.rotation=SwitchOneRotation;
 					}//角度超出270-340则恢复到原始角度
 				}
 			}
 		}
 		if(isFinished)
 		{
-			if(index!=indexes)
+			if(index!=targetIndex)
 			{
 				isFinish=true;
 			}
@@ -226,14 +226,14 @@ public class LowVoltage_jiliang : MonoBehaviour {
 				if(NumberTwo==1)
 				{
 					Quaternion lAngle=Quaternion.Euler(new Vector3(0,0,30));
-					Quaternion mAngle=Quaternion.Euler(new Vector3(0,0,8));;
+					Quaternion mAngle=Quaternion.Euler(new Vector3(0,0,8));
 					Hands[4].gameObject.transform.rotation=Quaternion.Slerp(Hands[4].gameObject.transform.rotation,lAngle,Time.deltaTime*5);
 					Hands[5].gameObject.transform.rotation=Quaternion.Slerp(Hands[5].gameObject.transform.rotation,mAngle,Time.deltaTime*5);
 				}
 				if(NumberTwo==2)
 				{
 					Quaternion lAngle=Quaternion.Euler(new Vector3(0,0,66));
-					Quaternion mAngle=Quaternion.Euler(new Vector3(0,0,20));;
+					Quaternion mAngle=Quaternion.Euler(new Vector3(0,0,20));
 					Hands[4].gameObject.transform.rotation=Quaternion.Slerp(Hands[4].gameObject.transform.rotation,lAngle,Time.deltaTime*5);
 					Hands[5].gameObject.transform.rotation=Quaternion.Slerp(Hands[5].gameObject.transform.rotation,mAngle,Time.deltaTime*5);
 				}
@@ -257,20 +257,20 @@ public class LowVoltage_jiliang : MonoBehaviour {
 	bool isRound;
 	float Rounds;
 	bool isFinished;
-	int indexes;
+	int targetIndex;
 	public void Replay(bool isRest)//设置重播动画的暂停
 	{
 		if(isRest)
 		{
 			isSeperate=true;
 			isFinishes=true;
-			indexes=3;
+			targetIndex=3;
 			isFinished=true;
 		}
 		else {
 			isSeperate=false;
 			isFinishes=false;
-			indexes=0;
+			targetIndex=0;
 			isFinished=true;
 		}
 	}	

@@ -13,15 +13,15 @@ public class LowVoltage_jilianggui : MonoBehaviour {
 		isVoltage=false;
 		isFinishes=false;
 		Rounds=0;
-		Switchone=SwitchOne.gameObject.transform.rotation;//添加开关原始的角度、
+		SwitchOneRotation=SwitchOne.gameObject.transform.rotation;//添加开关原始的角度、
 	}
 	public GameObject SwitchOne;
-	Quaternion Switchone;
+	Quaternion SwitchOneRotation;
 	public bool isFinish;
 	public GameObject BoxBone;
 
 	bool isFinished;
-	int indexes;
+	int targetIndex;
 	public int index;
 	bool isRound;
 	float Rounds;
@@ -124,14 +124,14 @@ public class LowVoltage_jilianggui : MonoBehaviour {
 						isRound=false;
 						Rounds=0;
 						index=0;
-						SwitchOne.gameObject.transform.rotation=Switchone;
+						SwitchOne.gameObject.transform.rotation=SwitchOneRotation;
 					}//角度超出270-340则恢复到原始角度
 				}
 			}
 		}
 		if(isFinished)
 		{
-			if(index!=indexes)
+			if(index!=targetIndex)
 			{
 				isFinish=true;
 			}
@@ -218,14 +218,14 @@ public class LowVoltage_jilianggui : MonoBehaviour {
 				if(NumberTwo==1)
 				{
 					Quaternion lAngle=Quaternion.Euler(new Vector3(0,180,30));
-					Quaternion mAngle=Quaternion.Euler(new Vector3(0,180,8));;
+					Quaternion mAngle=Quaternion.Euler(new Vector3(0,180,8));
 					Hands[4].gameObject.transform.rotation=Quaternion.Slerp(Hands[4].gameObject.transform.rotation,lAngle,Time.deltaTime*5);
 					Hands[5].gameObject.transform.rotation=Quaternion.Slerp(Hands[5].gameObject.transform.rotation,mAngle,Time.deltaTime*5);
 				}
 				if(NumberTwo==2)
 				{
 					Quaternion lAngle=Quaternion.Euler(new Vector3(0,180,66));
-					Quaternion mAngle=Quaternion.Euler(new Vector3(0,180,20));;
+					Quaternion mAngle=Quaternion.Euler(new Vector3(0,180,20));
 					Hands[4].gameObject.transform.rotation=Quaternion.Slerp(Hands[4].gameObject.transform.rotation,lAngle,Time.deltaTime*5);
 					Hands[5].gameObject.transform.rotation=Quaternion.Slerp(Hands[5].gameObject.transform.rotation,mAngle,Time.deltaTime*5);
 				}
@@ -260,13 +260,13 @@ public class LowVoltage_jilianggui : MonoBehaviour {
 		{
 			isSeperate=true;
 			isFinishes=true;
-			indexes=3;
+			targetIndex=3;
 			isFinished=true;
 		}
 		else {
 			isSeperate=false;
 			isFinishes=false;
-			indexes=0;
+			targetIndex=0;
 			isFinished=true;
 		}
 	}	

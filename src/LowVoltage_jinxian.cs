@@ -5,7 +5,7 @@ public class LowVoltage_jinxian : MonoBehaviour {
 	public GameObject[] Lamps;
 	public Material[] LampMaterial;
 	public GameObject SwitchOne;
-	Quaternion switchone;
+	Quaternion SwitchOneRotation;
 	public GameObject DgWindow;
 	bool isVoltage;
 	bool isFinishes;
@@ -16,7 +16,7 @@ public class LowVoltage_jinxian : MonoBehaviour {
 	bool isRound;
 	float Rounds;
 	bool isFinished;
-	int indexes;
+	int targetIndex;
 	public int index;
 	public int Number;
 	
@@ -29,9 +29,9 @@ public class LowVoltage_jinxian : MonoBehaviour {
 		isRound = false;
 		isFinishes = false;
 		isFinished = false;
-		indexes = 0;
+		targetIndex = 0;
 		Rounds = 0;
-		switchone = SwitchOne.gameObject.transform.rotation;
+		SwitchOneRotation = SwitchOne.gameObject.transform.rotation;
 	}
 	
 	void Update ()
@@ -148,16 +148,16 @@ public class LowVoltage_jinxian : MonoBehaviour {
 						{
 							SwitchOne.gameObject.transform.Rotate(0, 0, Time.deltaTime * 180);
 						}
-						else {isFinish = false; isRound = false;Rounds = 0; index = 0; SwitchOne.gameObject.transform.rotation = switchone;}
+						else {isFinish = false; isRound = false;Rounds = 0; index = 0; SwitchOne.gameObject.transform.rotation = SwitchOneRotation;}
 					}
-					else {isFinish = false; isRound = false;Rounds = 0; index = 0; SwitchOne.gameObject.transform.rotation = switchone;}
+					else {isFinish = false; isRound = false;Rounds = 0; index = 0; SwitchOne.gameObject.transform.rotation = SwitchOneRotation;}
 				}
 			}
 		}
 
 		if (isFinished)
 		{
-			if (index != indexes){isFinish = true;}
+			if (index != targetIndex){isFinish = true;}
 			else{isFinished = false;}
 		}
 
@@ -219,9 +219,9 @@ public class LowVoltage_jinxian : MonoBehaviour {
 		{
 			isSeperate = true;
 			isInput = true;
-			indexes = 3;
+			targetIndex = 3;
 			isFinished = true;
 		}
-		else {isSeperate = false; isFinishes = false; isInput = false; indexes = 0; isFinished = true;}
+		else {isSeperate = false; isFinishes = false; isInput = false; targetIndex = 0; isFinished = true;}
 	}
 }
